@@ -21,7 +21,7 @@ namespace AccessKontrol
             /// One CZKEMClass instance serves ZK Yuz, ZK Renkli and ZK Renksiz for every terminal,
             /// and CihazlariKapat disconnects it whichever of these groups was used.
             /// </summary>
-            public zkemkeeper.CZKEMClass MideRexCihaz = new zkemkeeper.CZKEMClass();
+            public zkemkeeper.CZKEMClass MagicPassCihaz = new zkemkeeper.CZKEMClass();
             public SerialPort StrikeCihaz = new SerialPort();
 
             private byte[] fpBytes;
@@ -263,16 +263,16 @@ namespace AccessKontrol
                             // The password is set on the shared instance before Connect_Net, so
                             // the connection uses this terminal's value and not the one left by a
                             // previously connected terminal.
-                            MideRexCihaz.SetCommPassword(Convert.ToInt32(passwd));
-                            bool bla = MideRexCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
+                            MagicPassCihaz.SetCommPassword(Convert.ToInt32(passwd));
+                            bool bla = MagicPassCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
                             if (bla) isConnect = true;
                             else isConnect = false;
                         }
                     }
                     else
                     {
-                        MideRexCihaz.SetCommPassword(Convert.ToInt32(passwd));
-                        bool bla = MideRexCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
+                        MagicPassCihaz.SetCommPassword(Convert.ToInt32(passwd));
+                        bool bla = MagicPassCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
                         if (bla) isConnect = true;
                         else isConnect = false;
                     }
@@ -291,7 +291,7 @@ namespace AccessKontrol
                     }
                     // Convert.ToInt32 throws on a DBNull or non-numeric column value, and nothing
                     // in this branch catches it.
-                    bool bla = MideRexCihaz.Connect_Com(Convert.ToInt32(comport), Convert.ToInt32(mno), Convert.ToInt32(baudrate));
+                    bool bla = MagicPassCihaz.Connect_Com(Convert.ToInt32(comport), Convert.ToInt32(mno), Convert.ToInt32(baudrate));
                     if (bla) isConnect = true;
                     else isConnect = false;
                 }
@@ -307,16 +307,16 @@ namespace AccessKontrol
                     {
                         if (CihazaPingCek(IP.ToString()))
                         {
-                            MideRexCihaz.SetCommPassword(Convert.ToInt32(passwd));
-                            bool bla = MideRexCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
+                            MagicPassCihaz.SetCommPassword(Convert.ToInt32(passwd));
+                            bool bla = MagicPassCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
                             if (bla) isConnect = true;
                             else isConnect = false;
                         }
                     }
                     else
                     {
-                        MideRexCihaz.SetCommPassword(Convert.ToInt32(passwd));
-                        bool bla = MideRexCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
+                        MagicPassCihaz.SetCommPassword(Convert.ToInt32(passwd));
+                        bool bla = MagicPassCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
                         if (bla) isConnect = true;
                         else isConnect = false;
                     }
@@ -333,7 +333,7 @@ namespace AccessKontrol
                             break;
                         }
                     }
-                    bool bla = MideRexCihaz.Connect_Com(Convert.ToInt32(comport), Convert.ToInt32(mno), Convert.ToInt32(baudrate));
+                    bool bla = MagicPassCihaz.Connect_Com(Convert.ToInt32(comport), Convert.ToInt32(mno), Convert.ToInt32(baudrate));
                     if (bla) isConnect = true;
                     else isConnect = false;
                 }
@@ -355,7 +355,7 @@ namespace AccessKontrol
                                 break;
                             }
                         }
-                        bool bla = MideRexCihaz.Connect_Com(iPort, Convert.ToInt32(mno), Convert.ToInt32(baudrate));
+                        bool bla = MagicPassCihaz.Connect_Com(iPort, Convert.ToInt32(mno), Convert.ToInt32(baudrate));
                         if (bla) isConnect = true;
                         else isConnect = false;
 
@@ -378,16 +378,16 @@ namespace AccessKontrol
                     {
                         if (CihazaPingCek(IP.ToString()))
                         {
-                            MideRexCihaz.SetCommPassword(Convert.ToInt32(passwd));
-                            bool bla = MideRexCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
+                            MagicPassCihaz.SetCommPassword(Convert.ToInt32(passwd));
+                            bool bla = MagicPassCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
                             if (bla) isConnect = true;
                             else isConnect = false;
                         }
                     }
                     else
                     {
-                        MideRexCihaz.SetCommPassword(Convert.ToInt32(passwd));
-                        bool bla = MideRexCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
+                        MagicPassCihaz.SetCommPassword(Convert.ToInt32(passwd));
+                        bool bla = MagicPassCihaz.Connect_Net(IP.ToString(), Convert.ToInt32(port));
                         if (bla) isConnect = true;
                         else isConnect = false;
                     }
@@ -404,13 +404,13 @@ namespace AccessKontrol
                             break;
                         }
                     }
-                    bool bla = MideRexCihaz.Connect_Com(iPort, Convert.ToInt32(mno), Convert.ToInt32(baudrate));
+                    bool bla = MagicPassCihaz.Connect_Com(iPort, Convert.ToInt32(mno), Convert.ToInt32(baudrate));
                     if (bla) isConnect = true;
                     else isConnect = false;
                 }
                 else if (tip.ToString() == "USB Bağlantısı")
                 {
-                    bool bla = MideRexCihaz.Connect_USB(Convert.ToInt32(mno));
+                    bool bla = MagicPassCihaz.Connect_USB(Convert.ToInt32(mno));
                     if (bla) isConnect = true;
                     else isConnect = false;
                 }
@@ -1214,7 +1214,7 @@ namespace AccessKontrol
         /// </summary>
         public void CihazlariKapat()
         {
-            MideRexCihaz.Disconnect();
+            MagicPassCihaz.Disconnect();
             HSeriesSampleCSharp.SyFunctions.CloseCom();
             FKAttendDLL.FK_DisConnect(FKAttendDLL.nCommHandleIndex);
             if (deviceConnection != null)
@@ -1258,7 +1258,7 @@ namespace AccessKontrol
             if (CihazaBaglan(CihazId, out outDllGrubu, out outMakineID))
             {
                 
-                // The three ZK groups share MideRexCihaz, so one branch reads the clock for all
+                // The three ZK groups share MagicPassCihaz, so one branch reads the clock for all
                 // of them.
                 if (outDllGrubu.ToString() == "ZK Yuz" || outDllGrubu.ToString() == "ZK Renkli" || outDllGrubu.ToString() == "ZK Renksiz")
                 {
@@ -1268,7 +1268,7 @@ namespace AccessKontrol
                     int dwHour = 0;
                     int dwMinute = 0;
                     int dwSecond = 0;
-                    if (MideRexCihaz.GetDeviceTime(1, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond))
+                    if (MagicPassCihaz.GetDeviceTime(1, ref dwYear, ref dwMonth, ref dwDay, ref dwHour, ref dwMinute, ref dwSecond))
                         CihazSaati = (new DateTime(dwYear, dwMonth, dwDay, dwHour, dwMinute, dwSecond, 0)).ToString("dd/MM/yyyy HH:mm:ss");
                     else
                         CihazSaati = "Saat Alınamadı";

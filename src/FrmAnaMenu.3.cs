@@ -407,7 +407,7 @@ namespace AccessKontrol
 
                 FrmArkaPlan frmArka = new FrmArkaPlan(Color.Black, 0.8, true, 0, 0, false, 0, 0);
                 frmArka.Show();
-                FrmSirketTanimlama frm = new FrmSirketTanimlama();
+                FrmSirketListesi frm = new FrmSirketListesi();
                 frm.ShowDialog();
                 frmArka.Dispose();
 

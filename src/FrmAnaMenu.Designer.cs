@@ -1,3 +1,4 @@
+using Araclar;
 namespace AccessKontrol
 {
     partial class FrmAnaMenu

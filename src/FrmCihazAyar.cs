@@ -151,7 +151,7 @@ namespace AccessKontrol
         /// <summary>
         /// Closing triggers FrmCihazAyar_FormClosing, which saves the record.
         /// </summary>
-        void btnKaydetKapat_Click(object sender, System.EventArgs e)
+        void btnKapat_Click(object sender, System.EventArgs e)
         {
             this.Close();
         }

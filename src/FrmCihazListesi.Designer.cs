@@ -458,7 +458,7 @@ namespace AccessKontrol
             this.gcBaglantiSifresi.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gcBaglantiSifresi.AppearanceHeader.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.gcBaglantiSifresi.Caption = "Com. Key";
-            this.gcBaglantiSifresi.FieldName = "Chz_BaglantiTipi";
+            this.gcBaglantiSifresi.FieldName = "Chz_BaglantiSifresi";
             this.gcBaglantiSifresi.Name = "gcBaglantiSifresi";
             this.gcBaglantiSifresi.OptionsColumn.AllowEdit = false;
             this.gcBaglantiSifresi.Width = 41;

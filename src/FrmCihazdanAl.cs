@@ -120,7 +120,7 @@ namespace AccessKontrol
                     {
                         // The user is removed from the device first and only then from the grid.
                         // The device id is read from the combo for each row.
-                        FrmAnaMenu.CihazYardim.KullanciyiSil(Convert.ToInt32(grdKullaniciListesiIc.GetFocusedRowCellValue("Prs_UserId")), Convert.ToInt32(cbCihazListesi.EditValue));
+                        FrmAnaMenu.CihazYardim.KullanciyiSil(Convert.ToInt32(cbCihazListesi.EditValue), Convert.ToInt32(grdKullaniciListesiIc.GetFocusedRowCellValue("Prs_UserId")));
                         // Removing row i shifts the next row into handle i, so i is decremented to
                         // read that handle again. With rows 0 to 3 and row 1 removed, the old row
                         // 2 is read next as row 1.

@@ -618,7 +618,6 @@ namespace AccessKontrol
                     for (int i = 0; i < DtBolge.Rows.Count; i++)
                     {
                         DtBolge.Rows[i]["Blg_Doluluk"] = Getir.GetData(Getir.GetDataMod.SayiBul, "Prs_Id", "M_Personeller", "Prs_BlgId=" + DtBolge.Rows[i]["Blg_Id"]);
-                        DtBolge.Rows[i]["Blg_Doluluk"] = 10;
                         // Kalan is Kapasite minus Doluluk, and Oran is Doluluk divided by Kapasite
                         // as a fraction. A capacity of 50 with 10 occupied gives Kalan 40 and Oran
                         // 0.2. The division is done in double, so a Kapasite of 0 gives Infinity
@@ -1112,7 +1111,7 @@ namespace AccessKontrol
             this.FormuGizle();
         }
 
-        private void SonucAciklamalariDuzenle(DataTable Dt)
+        internal static void SonucAciklamalariDuzenle(DataTable Dt)
         {
             for (int i = 0; i < Dt.Rows.Count; i++)
             {

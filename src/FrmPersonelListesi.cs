@@ -186,7 +186,7 @@ namespace AccessKontrol
                     _Islem: "Personel Kartının Görüntülenmesi",
                     _KayitAdi: Convert.ToString(grdPersonelListesiIc.GetFocusedRowCellValue("Prs_Ad")) + " " + Convert.ToString(grdPersonelListesiIc.GetFocusedRowCellValue("Prs_Soyad"))) == true)
                 {
-                    FrmPersonelKart _FrmPersonelKart = new FrmPersonelKart(PersonelId: Convert.ToInt32(grdPersonelListesiIc.GetFocusedRowCellValue("Prs_Id")));
+                    FrmPersonelKart _FrmPersonelKart = new FrmPersonelKart(_PersonelId: Convert.ToInt32(grdPersonelListesiIc.GetFocusedRowCellValue("Prs_Id")));
                     _FrmPersonelKart.ShowDialog();
                     FrmAnaMenu _FrmAnaMenu = (FrmAnaMenu)MdiParent;
                     _FrmAnaMenu.PersonelDurumlariniYukle();
@@ -243,7 +243,7 @@ namespace AccessKontrol
                     _Islem: "Yeni Personel Ekleme İşlemi",
                     _KayitAdi: Araclar.ClsAktif.KullaniciAd) == true)
             {
-                FrmPersonelKart _FrmPersonelKart = new FrmPersonelKart(PersonelId: 0);
+                FrmPersonelKart _FrmPersonelKart = new FrmPersonelKart(_PersonelId: 0);
                 _FrmPersonelKart.ShowDialog();
                 FrmAnaMenu _FrmAnaMenu = (FrmAnaMenu)MdiParent;
                 _FrmAnaMenu.PersonelDurumlariniYukle();
@@ -310,7 +310,7 @@ namespace AccessKontrol
         }
         public void PersonelleriEsitle()
         {
-            FrmKullanicilariAl _FrmKullanicilariAl = new FrmKullanicilariAl();
+            FrmCihazdanAl _FrmKullanicilariAl = new FrmCihazdanAl();
             _FrmKullanicilariAl.ShowDialog();
             PersonelListesiniYukle();
         }

@@ -1,0 +1,233 @@
+// Stand-in for the DevExpress WinForms suite (commercial, not served): LabelControl, SimpleButton, PanelControl, GroupControl,
+// PopupContainerControl, ListBoxControl.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public partial class LabelControl : BaseStyleControl
+    {
+        LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
+
+        public LabelControl()
+        {
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.Selectable, false);
+            BackColor = Color.Transparent;
+            TabStop = false;
+        }
+
+        public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; Boyutla(); } }
+        public bool AllowHtmlString { get; set; }
+        public HorzAlignment ImageAlignToText { get; set; }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Boyutla(); Invalidate(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Boyutla(); }
+
+        Font YaziTipi => Appearance.Font ?? Font;
+
+        void Boyutla()
+        {
+            if (autoSizeMode == LabelAutoSizeMode.None || autoSizeMode == LabelAutoSizeMode.Vertical) return;
+            var s = TextRenderer.MeasureText(Text ?? "", YaziTipi);
+            Size = new Size(s.Width + Padding.Horizontal, Math.Max(s.Height, 13) + Padding.Vertical);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var a = Appearance;
+            var renk = a.ForeColor.IsEmpty ? (Enabled ? ForeColor : SystemColors.GrayText) : a.ForeColor;
+            if (!a.BackColor.IsEmpty) using (var b = new SolidBrush(a.BackColor)) e.Graphics.FillRectangle(b, ClientRectangle);
+            var bayrak = TextFormatFlags.NoPrefix;
+            var h = a.TextOptions.HAlignment;
+            bayrak |= h == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : h == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
+            var v = a.TextOptions.VAlignment;
+            bayrak |= v == VertAlignment.Center ? TextFormatFlags.VerticalCenter : v == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.Top;
+            if (autoSizeMode == LabelAutoSizeMode.Vertical || a.TextOptions.WordWrap == WordWrap.Wrap) bayrak |= TextFormatFlags.WordBreak;
+            var alan = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
+            if (a.Image != null) { e.Graphics.DrawImage(a.Image, alan.X, alan.Y, a.Image.Width, a.Image.Height); alan.X += a.Image.Width + 2; alan.Width -= a.Image.Width + 2; }
+            TextRenderer.DrawText(e.Graphics, Text ?? "", YaziTipi, alan, renk, bayrak);
+        }
+    }
+
+    public partial class BaseButton : BaseStyleControl, IButtonControl
+    {
+        protected readonly Button Dugme;
+
+        public BaseButton()
+        {
+            Dugme = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true };
+            Controls.Add(Dugme);
+            Dugme.Click += (s, e) => OnClick(e);
+            Dugme.MouseDown += (s, e) => OnMouseDown(e);
+            Dugme.MouseUp += (s, e) => OnMouseUp(e);
+            Dugme.MouseEnter += (s, e) => OnMouseEnter(e);
+            Dugme.MouseLeave += (s, e) => OnMouseLeave(e);
+            Dugme.MouseMove += (s, e) => OnMouseMove(e);
+            Dugme.KeyDown += (s, e) => OnKeyDown(e);
+            Size = new Size(75, 23);
+        }
+
+        public DialogResult DialogResult { get; set; }
+
+        public void NotifyDefault(bool value) { Dugme.NotifyDefault(value); }
+
+        public void PerformClick() { if (CanSelect || Visible && Enabled) OnClick(EventArgs.Empty); }
+
+        protected override void OnClick(EventArgs e)
+        {
+            var f = FindForm();
+            if (f != null && DialogResult != DialogResult.None) f.DialogResult = DialogResult;
+            base.OnClick(e);
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Dugme.Text = Text; }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Dugme.Focus(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Dugme.Font = Font; }
+    }
+
+    public partial class SimpleButton : BaseButton
+    {
+        Image image;
+        int imageIndex = -1;
+        object imageList;
+        ImageLocation imageLocation;
+
+        public Image Image { get => image; set { image = value; ResimGuncelle(); } }
+        public int ImageIndex { get => imageIndex; set { imageIndex = value; ResimGuncelle(); } }
+        public object ImageList { get => imageList; set { imageList = value; ResimGuncelle(); } }
+        public ImageLocation ImageLocation { get => imageLocation; set { imageLocation = value; ResimGuncelle(); } }
+        public bool AllowFocus { get => Dugme.TabStop; set => Dugme.TabStop = value; }
+        public bool AllowHtmlDraw { get; set; }
+        public bool AutoWidthInLayoutControl { get; set; }
+
+        void ResimGuncelle()
+        {
+            Dugme.Image = image ?? ImageCollection.ResimAl(imageList, imageIndex);
+            switch (imageLocation)
+            {
+                case ImageLocation.MiddleCenter: Dugme.ImageAlign = ContentAlignment.MiddleCenter; Dugme.TextImageRelation = string.IsNullOrEmpty(Text) ? TextImageRelation.Overlay : TextImageRelation.ImageBeforeText; break;
+                case ImageLocation.TopCenter: case ImageLocation.TopLeft: case ImageLocation.TopRight: Dugme.ImageAlign = ContentAlignment.TopCenter; Dugme.TextImageRelation = TextImageRelation.ImageAboveText; break;
+                case ImageLocation.MiddleRight: Dugme.ImageAlign = ContentAlignment.MiddleRight; Dugme.TextImageRelation = TextImageRelation.TextBeforeImage; break;
+                case ImageLocation.BottomCenter: Dugme.ImageAlign = ContentAlignment.BottomCenter; Dugme.TextImageRelation = TextImageRelation.TextAboveImage; break;
+                default: Dugme.ImageAlign = ContentAlignment.MiddleLeft; Dugme.TextImageRelation = TextImageRelation.ImageBeforeText; break;
+            }
+        }
+    }
+
+    public partial class PanelControl : BaseStyleControl, ISupportInitialize
+    {
+        public PanelControl()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+            SetStyle(ControlStyles.Selectable, false);
+            Size = new Size(200, 100);
+        }
+
+        protected virtual int BaslikYuksekligi => 0;
+        bool Kenarli => BorderStyle != BorderStyles.NoBorder;
+
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                var r = ClientRectangle;
+                int k = Kenarli ? 2 : 0;
+                return new Rectangle(r.X + k + Padding.Left, r.Y + k + BaslikYuksekligi + Padding.Top,
+                    Math.Max(0, r.Width - 2 * k - Padding.Horizontal), Math.Max(0, r.Height - 2 * k - BaslikYuksekligi - Padding.Vertical));
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!Appearance.BackColor.IsEmpty && Appearance.Options.UseBackColor) using (var b = new SolidBrush(Appearance.BackColor)) e.Graphics.FillRectangle(b, ClientRectangle);
+            if (Kenarli) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
+
+        public bool ContentImage { get; set; }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { PerformLayout(); }
+    }
+
+    public partial class GroupControl : PanelControl
+    {
+        public GroupControl() { }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public Image CaptionImage { get; set; }
+        public GroupElementLocation CaptionImageLocation { get; set; }
+        public Locations CaptionLocation { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        protected override int BaslikYuksekligi => ShowCaption ? 21 : 0;
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!ShowCaption) return;
+            var r = new Rectangle(1, 1, Width - 2, 20);
+            using (var b = new SolidBrush(AppearanceCaption.BackColor.IsEmpty ? SystemColors.ControlLight : AppearanceCaption.BackColor)) e.Graphics.FillRectangle(b, r);
+            int x = 6;
+            if (CaptionImage != null) { e.Graphics.DrawImage(CaptionImage, x, 3, 16, 16); x += 20; }
+            TextRenderer.DrawText(e.Graphics, Text ?? "", AppearanceCaption.Font ?? new Font(Font, FontStyle.Bold), new Rectangle(x, 1, Width - x - 4, 20),
+                AppearanceCaption.ForeColor.IsEmpty ? SystemColors.ControlText : AppearanceCaption.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+        }
+    }
+
+    public partial class PopupContainerControl : PanelControl
+    {
+        public PopupContainerEdit OwnerEdit { get; set; }
+    }
+
+    public partial class BaseListBoxControl : BaseStyleControl, ISupportInitialize
+    {
+        protected readonly ListBox Liste;
+
+        public BaseListBoxControl()
+        {
+            Liste = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+            Controls.Add(Liste);
+            Liste.SelectedIndexChanged += (s, e) => { SelectedIndexChanged?.Invoke(this, e); SelectedValueChanged?.Invoke(this, e); };
+            Liste.Click += (s, e) => OnClick(e);
+            Liste.DoubleClick += (s, e) => OnDoubleClick(e);
+            Liste.MouseDown += (s, e) => OnMouseDown(e);
+            Liste.KeyDown += (s, e) => OnKeyDown(e);
+            Size = new Size(120, 95);
+        }
+
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+        public int SelectedIndex { get => Liste.SelectedIndex; set => Liste.SelectedIndex = value; }
+        public object SelectedItem { get => Liste.SelectedItem; set => Liste.SelectedItem = value; }
+        public object SelectedValue { get => Liste.SelectedValue; set => Liste.SelectedValue = value; }
+        public object DataSource { get => Liste.DataSource; set => Liste.DataSource = value; }
+        public string DisplayMember { get => Liste.DisplayMember; set => Liste.DisplayMember = value; }
+        public string ValueMember { get => Liste.ValueMember; set => Liste.ValueMember = value; }
+        public SelectionMode SelectionMode { get => Liste.SelectionMode; set => Liste.SelectionMode = value; }
+        public int ItemCount => Liste.Items.Count;
+        public int IndexFromPoint(Point p) => Liste.IndexFromPoint(p);
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class ListBoxControl : BaseListBoxControl
+    {
+        public ListBoxControl()
+        {
+            Items.Degisti += (s, e) =>
+            {
+                Liste.BeginUpdate();
+                Liste.Items.Clear();
+                foreach (var o in Items) Liste.Items.Add(o ?? "");
+                Liste.EndUpdate();
+            };
+        }
+        public ListBoxItemCollection Items { get; } = new ListBoxItemCollection();
+    }
+}
