@@ -9,7 +9,7 @@ using Araclar;
 
 namespace AccessKontrol
 {
-    /// Programın açılış ayarları ve açık ekranların yenilenmesi (programın formlarına ulaştığı için program içindedir).
+    // Programın açılış ayarları ve açık ekranların yenilenmesi (programın formlarına ulaştığı için program içindedir).
     public static class ClsProgramiAyarla
     {
         static Mutex ProgramKilidi;

@@ -103,9 +103,9 @@ namespace AccessKontrol
                             pCihazBilgileri.KendiniKapat();
                         }
                     }
-                    else if (fc[i] is FrmRlOnline)
+                    else if (fc[i] is FrmRLYeniOnline)
                     {
-                        FrmRlOnline pCihazBilgileri = (FrmRlOnline)fc[i];
+                        FrmRLYeniOnline pCihazBilgileri = (FrmRLYeniOnline)fc[i];
                         if (Convert.ToInt32(pCihazBilgileri.CihazId) == Convert.ToInt32(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id")))
                         {
                             pCihazBilgileri.KendiniKapat();
@@ -154,10 +154,10 @@ namespace AccessKontrol
                         }
                         else if (_CihazDll == "ZK 1.0.7.9")
                         {
-                            FrmRlOnline FormRl2200 = new FrmRlOnline(Convert.ToInt32(grdCihazListesiIc.GetRowCellValue(i, "Chz_Id")), i);
+                            FrmRLYeniOnline FormRl2200 = new FrmRLYeniOnline(Convert.ToInt32(grdCihazListesiIc.GetRowCellValue(i, "Chz_Id")), i);
                             FormRl2200.AnaMenu = this;
                             FormRl2200.Show();
-                            Thread iThreadRlKendindenBaglan = new Thread(FormRl2200.OnlineBaglantiKur);
+                            Thread iThreadRlKendindenBaglan = new Thread(FormRl2200.CihazaBaglan);
                             iThreadRlKendindenBaglan.Start();
                         }
                         else if (_CihazDll == "SC805")
@@ -201,9 +201,9 @@ namespace AccessKontrol
                         FrmZkOnline pCihazBilgileri = (FrmZkOnline)fc[i];
                         pCihazBilgileri.KendiniKapat();
                     }
-                    else if (fc[i] is FrmRlOnline)
+                    else if (fc[i] is FrmRLYeniOnline)
                     {
-                        FrmRlOnline pCihazBilgileri = (FrmRlOnline)fc[i];
+                        FrmRLYeniOnline pCihazBilgileri = (FrmRLYeniOnline)fc[i];
                         pCihazBilgileri.KendiniKapat();
                     }
                     else if (fc[i] is FrmYCOnline)
@@ -243,9 +243,9 @@ namespace AccessKontrol
         /// </summary>
         public void RlCihazaBaglan(object GelenCihazId)
         {
-            FrmRlOnline FormRl2002 = new FrmRlOnline(Convert.ToInt32(GelenCihazId), 0);
+            FrmRLYeniOnline FormRl2002 = new FrmRLYeniOnline(Convert.ToInt32(GelenCihazId), 0);
             FormRl2002.AnaMenu = this;
-            FormRl2002.OnlineBaglantiKur();
+            FormRl2002.CihazaBaglan();
             FormRl2002.ShowDialog();
         }
 
@@ -459,6 +459,7 @@ namespace AccessKontrol
                 if (!FormAcikmi("FrmRaporMerkezi"))
                 {
                     FrmRaporMerkezi frm = new FrmRaporMerkezi();
+                    frm.MdiParent = this;
                     frm.Show();
                 }
             }

@@ -73,8 +73,10 @@ namespace AccessKontrol
             BsCihaz.DataSource = DtCihaz;
             if (FormCihazId == 0)
             {
-                // AddNew BsCihaz_AddingNew'i tetikler; EndEdit satırı tabloya işler (Added).
-                BsCihaz.AddNew();
+                // Varsayılanlı yeni satırı BsCihaz_AddingNew DataView'e ekler; EndEdit satırı tabloya
+                // işler (Added). Olay doğrudan çağrılır: mono'nun BindingSource.AddNew'i e.NewObject'i
+                // listeye bir daha eklemeye çalışır, DataView de bunu reddeder.
+                BsCihaz_AddingNew(BsCihaz, new System.ComponentModel.AddingNewEventArgs());
                 BsCihaz.EndEdit();
             }
             else if (DtCihaz.Rows.Count > 0 && DtCihaz.Rows[0]["Chz_Resim"] != DBNull.Value)
@@ -102,13 +104,13 @@ namespace AccessKontrol
         public DialogResult CihaziKaydet()
         {
             DialogResult Durum;
-            Validate();
             BsCihaz.EndEdit();
             if (DtCihaz.Rows.Count == 0) return DialogResult.None;
             DataRow Satir = DtCihaz.Rows[0];
             // Resim ve DllGrup editörlere bağlı değil (etiket geri yazmaz), satıra elle yazılır.
+            // DllGrup'u yalnız yeni cihazda CihazSec değiştirir.
             if (pcCihazResmi.Image != YuklenenResim) Satir["Chz_Resim"] = (object)ClsResim.Resmi_Byte_a_Cevir(pcCihazResmi.Image) ?? DBNull.Value;
-            if (lblDllGrup.Text != Satir["Chz_DllGrup"].ToString()) Satir["Chz_DllGrup"] = lblDllGrup.Text;
+            if (Satir.RowState == DataRowState.Added) Satir["Chz_DllGrup"] = lblDllGrup.Text;
 
             if (DtCihaz.GetChanges(DataRowState.Added) != null)
             {

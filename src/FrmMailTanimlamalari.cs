@@ -1173,7 +1173,7 @@ namespace AccessKontrol
         /// pointing at a different report or at none. Each call builds a new array, so the grid
         /// column and the edit combo get separate item instances.
         /// </summary>
-        static DevExpress.XtraEditors.Controls.ImageComboBoxItem[] RaporOgeleri()
+        internal static DevExpress.XtraEditors.Controls.ImageComboBoxItem[] RaporOgeleri()
         {
             return new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Cihazların Anlık Bağlantı Durumları", ((short)(1)), -1),

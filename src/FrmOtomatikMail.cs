@@ -214,6 +214,7 @@ namespace AccessKontrol
         /// <param name="_Tarih">Tarih Değeri</param>
         private DBHelper.Parameters[] TarihParametresi(object _Tarih)
         {
+            if (RaporTarihi.HasValue) _Tarih = _Tarih is string ? (object)Convert.ToString(ClsTarih.TarihiSayiyaCevir(RaporTarihi.Value)) : ClsTarih.TarihiSayiyaCevir(RaporTarihi.Value);
             DBHelper.Parameters[] Params = new DBHelper.Parameters[1];
 
             Params[0].ParamName = "@Tarih";

@@ -31,7 +31,7 @@ namespace AccessKontrol
         /// These stay null until CihazaBaglan reads the device row. A failed lookup there leaves
         /// them unset.
         /// </summary>
-        object CihazId, MakineID, CihazIP, PortNo, DllGrubu, BolgeId, CihazIslevi, TetikSuresi;
+        public object CihazId; object MakineID, CihazIP, PortNo, DllGrubu, BolgeId, CihazIslevi, TetikSuresi;
         DBHelper oFactory = new DBHelper();
 
         private delegate void TimeriAcDel();

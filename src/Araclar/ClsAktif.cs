@@ -5,7 +5,7 @@ using System.Net;
 
 namespace Araclar
 {
-    /// Programın çalışma anındaki durumu: giriş yapan kullanıcı, yetkileri ve ayarları.
+    // Programın çalışma anındaki durumu: giriş yapan kullanıcı, yetkileri ve ayarları.
     public static class ClsAktif
     {
         public static int KullaniciID;

@@ -4,7 +4,7 @@ using System.IO;
 
 namespace Araclar
 {
-    /// Program klasörü altındaki dosya ve klasör işlemleri.
+    // Program klasörü altındaki dosya ve klasör işlemleri.
     public static class ClsDosya
     {
         public enum GetIsimMod { MinSec }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Araclar
 {
-    /// Formların açılış/kapanış efektleri. Kapanış efektleri formu kapatır; kurucudan çağrılan açılış efektleri form gösterilince çalışır.
+    // Formların açılış/kapanış efektleri. Kapanış efektleri formu kapatır; kurucudan çağrılan açılış efektleri form gösterilince çalışır.
     public static class ClsFormEfekt
     {
         public enum EfektTipi { Acilis, Kapanis, SoldanSaga, KapanirSola }
@@ -21,6 +21,7 @@ namespace Araclar
                 return;
             }
             if (_Form.Visible) { Ac(_Form, _Tip == EfektTipi.SoldanSaga); return; }
+            if (_Tip == EfektTipi.Acilis && _Form.TopLevel) _Form.Opacity = 0;
             EventHandler gosterildi = null;
             gosterildi = (s, e) => { _Form.Shown -= gosterildi; Ac(_Form, _Tip == EfektTipi.SoldanSaga); };
             _Form.Shown += gosterildi;

@@ -2,7 +2,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Araclar
 {
-    /// Grid yardımcıları (partial: GridRenkliYazdir rapor tarafında yazılır).
+    // Grid yardımcıları (partial: GridRenkliYazdir rapor tarafında yazılır).
     public static partial class ClsGridControlTools
     {
         // Açık hücre düzenleyicisindeki değeri satıra yazar ve satırı kaydeder.

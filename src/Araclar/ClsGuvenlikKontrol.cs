@@ -4,8 +4,8 @@ using System.Data;
 
 namespace Araclar
 {
-    /// M_Guvenlik satırının varsayılan hali: bir kullanıcı için bir güvenlik nesnesi (form, ekran parçası, işlem).
-    /// Bayraklar: 0 bu nesnede o işlem yok, 1 izinli, 2 yasak. K: kendi kayıtları, B: başkalarının kayıtları, L: log tutulsun mu.
+    // M_Guvenlik satırının varsayılan hali: bir kullanıcı için bir güvenlik nesnesi (form, ekran parçası, işlem).
+    // Bayraklar: 0 bu nesnede o işlem yok, 1 izinli, 2 yasak. K: kendi kayıtları, B: başkalarının kayıtları, L: log tutulsun mu.
     public class G_Objeler
     {
         public string Gvn_GrupAdi, Gvn_ObjeAd, Gvn_ObjeBaslik;
@@ -14,7 +14,7 @@ namespace Araclar
             Gvn_LYazdir, Gvn_LGoruntuleme, Gvn_LEkleme, Gvn_LSilme, Gvn_LDuzenleme;
     }
 
-    /// Kullanıcı yetkilerinin denetimi ve güvenlik loglarının (M_Loglar) yazılması.
+    // Kullanıcı yetkilerinin denetimi ve güvenlik loglarının (M_Loglar) yazılması.
     public static class ClsGuvenlikKontrol
     {
         public enum Islem { Goruntuleme = 1, Ekleme = 2, Silme = 3, Duzenleme = 4, Yazdirma = 5 }

@@ -46,14 +46,20 @@ namespace Araclar
         // Yeni personel / ziyaretçi eklenebilir mi? Lisanssız (DEMO) kullanımda DEMO_KISI_SINIRI kişiye kadar.
         public static bool KisiEklensinmi()
         {
+            return KisiEklensinmi(true);
+        }
+
+        public static bool KisiEklensinmi(bool _KullaniciyaBildir)
+        {
             if (LisansVarmi())
                 return true;
             int Sayi = KayitliKisiSayisi();
             if (Sayi < DEMO_KISI_SINIRI)
                 return true;
-            ClsUyari.Dur("Program DEMO modunda çalışıyor.\nDEMO sürümde en fazla " + DEMO_KISI_SINIRI +
-                " kişi (personel ve ziyaretçi) kaydedilebilir; kayıtlı kişi sayısı: " + Sayi +
-                ".\nYeni kişi eklemek için lisans girmelisiniz (Lisans menüsü).");
+            if (_KullaniciyaBildir)
+                ClsUyari.Dur("Program DEMO modunda çalışıyor.\nDEMO sürümde en fazla " + DEMO_KISI_SINIRI +
+                    " kişi (personel ve ziyaretçi) kaydedilebilir; kayıtlı kişi sayısı: " + Sayi +
+                    ".\nYeni kişi eklemek için lisans girmelisiniz (Lisans menüsü).");
             return false;
         }
     }

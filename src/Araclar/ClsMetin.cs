@@ -2,7 +2,7 @@ using System.Text;
 
 namespace Araclar
 {
-    /// Metin yardımcıları.
+    // Metin yardımcıları.
     public static class ClsMetin
     {
         // Cihazdan gelen şifre tamponu: ilk 0 baytına kadar ASCII metin.

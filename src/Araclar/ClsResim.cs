@@ -4,7 +4,7 @@ using System.IO;
 
 namespace Araclar
 {
-    /// Resim ile veritabanındaki image/varbinary sütunları arasında dönüşüm (PNG).
+    // Resim ile veritabanındaki image/varbinary sütunları arasında dönüşüm (PNG).
     public static class ClsResim
     {
         public static byte[] Resmi_Byte_a_Cevir(Image _Resim)

@@ -3,8 +3,8 @@ using System.Text;
 
 namespace Araclar
 {
-    /// Kullanıcı şifrelerinin saklanma biçimi: UTF-8 baytları sabit anahtar ve konuma göre XOR'lanıp Base64 yazılır.
-    /// Geri çevrilebilir ve her seferinde aynı sonucu verir; çözülemeyen metin boş şifre sayılır.
+    // Kullanıcı şifrelerinin saklanma biçimi: UTF-8 baytları sabit anahtar ve konuma göre XOR'lanıp Base64 yazılır.
+    // Geri çevrilebilir ve her seferinde aynı sonucu verir; çözülemeyen metin boş şifre sayılır.
     public static class ClsSifreleme
     {
         static readonly byte[] Anahtar = Encoding.UTF8.GetBytes("AccessKontrol.Araclar.Sifre");

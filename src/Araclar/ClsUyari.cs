@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace Araclar
 {
-    /// Kullanıcıya mesaj kutuları (cihaz iş parçacıklarından da çağrılır).
+    // Kullanıcıya mesaj kutuları (cihaz iş parçacıklarından da çağrılır).
     public static class ClsUyari
     {
         public static void Dur(string _Mesaj) { MessageBox.Show(_Mesaj, "Uyarı", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
@@ -13,7 +13,7 @@ namespace Araclar
         { return MessageBox.Show(_Mesaj, "Soru", _Butonlar, MessageBoxIcon.Question); }
     }
 
-    /// Hata mesajları.
+    // Hata mesajları.
     public static class ClsHata
     {
         public static void HataMesajiVer(string _Mesaj) { MessageBox.Show(_Mesaj, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error); }

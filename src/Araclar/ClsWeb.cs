@@ -5,7 +5,7 @@ using System.Net.Sockets;
 
 namespace Araclar
 {
-    /// Ağ yardımcıları.
+    // Ağ yardımcıları.
     public static class ClsWeb
     {
         // Bu bilgisayarın ilk çalışan ağ arayüzündeki IPv4 adresi; yoksa geri döngü adresi.

@@ -1,9 +1,10 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Araclar
 {
-    /// Modal bir pencere açıkken arkasındaki formu karartan yarı saydam perde. Çağıran: Show(); dialog.ShowDialog(); Dispose().
+    // Modal bir pencere açıkken arkasındaki formu karartan yarı saydam perde. Çağıran: Show(); dialog.ShowDialog(); Dispose().
     public partial class FrmArkaPlan : DevExpress.XtraEditors.XtraForm
     {
         Rectangle Alan;
@@ -17,7 +18,8 @@ namespace Araclar
             InitializeComponent();
             BackColor = _Renk;
             Opacity = _Opaklik;
-            Form aktif = Form.ActiveForm;
+            // Pencere yöneticisi etkin formu bildirmezse en son açılan görünür üst düzey form kaplanır.
+            Form aktif = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.TopLevel && !(f is FrmArkaPlan));
             if (_KonumVer)
                 Alan = new Rectangle(_X, _Y, _Genislik, _Yukseklik);
             else if (_AktifFormuKapla && aktif != null && aktif.WindowState != FormWindowState.Minimized)

@@ -123,7 +123,7 @@ namespace Araclar
             // btnKaydet
             // 
             this.btnKaydet.Image = global::AccessKontrol.Properties.Resources.Kaydet_16;
-            this.btnKaydet.Location = new System.Drawing.Point(182, 190);
+            this.btnKaydet.Location = new System.Drawing.Point(182, 150);
             this.btnKaydet.Name = "btnKaydet";
             this.btnKaydet.Size = new System.Drawing.Size(90, 27);
             this.btnKaydet.TabIndex = 11;
@@ -134,7 +134,7 @@ namespace Araclar
             // 
             this.btnIptal.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnIptal.Image = global::AccessKontrol.Properties.Resources.Kapat16;
-            this.btnIptal.Location = new System.Drawing.Point(278, 190);
+            this.btnIptal.Location = new System.Drawing.Point(278, 150);
             this.btnIptal.Name = "btnIptal";
             this.btnIptal.Size = new System.Drawing.Size(90, 27);
             this.btnIptal.TabIndex = 12;
@@ -147,7 +147,7 @@ namespace Araclar
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btnIptal;
-            this.ClientSize = new System.Drawing.Size(380, 230);
+            this.ClientSize = new System.Drawing.Size(380, 186);
             this.Controls.Add(this.btnIptal);
             this.Controls.Add(this.btnKaydet);
             this.Controls.Add(this.txtGonderen);

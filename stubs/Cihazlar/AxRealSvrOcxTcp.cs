@@ -42,7 +42,9 @@ namespace AxRealSvrOcxTcpLib
 
         public event _DRealSvrOcxTcpEvents_OnReceiveGLogTextOnDoorOpenEventHandler OnReceiveGLogTextOnDoorOpen;
         public event _DRealSvrOcxTcpEvents_OnReceiveGLogDataExtendEventHandler OnReceiveGLogDataExtend;
+#pragma warning disable CS0067 // Resimli kayıt simüle edilmez; olay yalnız programın bağlanabilmesi için var.
         public event _DRealSvrOcxTcpEvents_OnReceiveGLogTextAndImageEventHandler OnReceiveGLogTextAndImage;
+#pragma warning restore CS0067
 
         [Browsable(false)]
         public AxHost.State OcxState { get; set; }
@@ -82,7 +84,7 @@ namespace AxRealSvrOcxTcpLib
 
         void GecisGeldi(CanliGecis c)
         {
-            lock (acikPortlar) { bool uyan = false; foreach (int p in acikPortlar) uyan |= c.PortaUyar(p); if (!uyan) return; }
+            lock (acikPortlar) { bool uyan = false; foreach (int p in acikPortlar) uyan |= c.PortaUyar(p, "FK"); if (!uyan) return; }
             c.Ulasilan++;
             Gecis g = c.Gecis;
             Action a;

@@ -31,13 +31,13 @@ namespace AxSBXPCLib
         public bool ConnectTcpip(int dwMachineNumber, ref string lpszIPAddress, int dwPortNumber, int dwPassWord)
         {
             int s = dwPassWord;
-            adres = Depo.Baglan(Depo.TcpAdres(lpszIPAddress, dwPortNumber), t => Depo.SifreUyar(t, s), dwMachineNumber);
+            adres = Depo.Baglan(Depo.TcpAdres(lpszIPAddress, dwPortNumber), t => Depo.SifreUyar(t, s), dwMachineNumber, "SBXPC");
             return adres != null;
         }
 
         public bool ConnectSerial(int dwMachineNumber, int dwCommPort, int dwBaudRate)
         {
-            adres = Depo.Baglan(dwCommPort == 0 ? "USB" + dwMachineNumber : "COM" + dwCommPort, null, dwMachineNumber);
+            adres = Depo.Baglan(dwCommPort == 0 ? "USB" + dwMachineNumber : "COM" + dwCommPort, null, dwMachineNumber, "SBXPC");
             return adres != null;
         }
 

@@ -24,7 +24,7 @@ public static class FKAttendDLL
 
     static int Ac(string adres, Func<Terminal, bool> sifreUyar, int makineNo)
     {
-        string a = Depo.Baglan(adres, sifreUyar, makineNo);
+        string a = Depo.Baglan(adres, sifreUyar, makineNo, "FK");
         if (a == null) return 0;
         lock (tutamaklar) { tutamaklar[++sonTutamak] = a; return sonTutamak; }
     }

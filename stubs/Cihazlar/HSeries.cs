@@ -49,7 +49,7 @@ namespace HSeriesSampleCSharp
 
         public static bool OpenCom(string strPort, int nEquNo, uint nBaudRate)
         {
-            adres = Depo.Baglan("COM" + (strPort ?? "").Replace("COM", ""), null, nEquNo);
+            adres = Depo.Baglan("COM" + (strPort ?? "").Replace("COM", ""), null, nEquNo, "HSeries");
             return adres != null;
         }
 
@@ -67,7 +67,7 @@ namespace HSeriesSampleCSharp
                 if (s == "0" || s == "") beklenen = 0xFFFFFFFF;
                 else if (!uint.TryParse(s, System.Globalization.NumberStyles.HexNumber, null, out beklenen)) return false;
                 return beklenen == nPassword;
-            }, (int)nEquNo);
+            }, (int)nEquNo, "HSeries");
             return adres != null ? Tamam : Hata;
         }
 
@@ -177,7 +177,7 @@ namespace HSeriesSampleCSharp
         {
             lock (kilit)
             {
-                if (!algilananPortlar.Any(p => c.PortaUyar(p))) return;
+                if (!algilananPortlar.Any(p => c.PortaUyar(p, "HSeries"))) return;
                 c.Ulasilan++;
                 yeniKayitlar.Enqueue(new KeyValuePair<SyLogRecord, uint>(Kayit(c.Gecis), (uint)c.MakineNo & 0xFFFF));
             }

@@ -84,7 +84,7 @@ namespace Riss.Devices
             Device d = cihaz;
             string a = d.CommunicationType == CommunicationType.TCPIP ? Depo.TcpAdres(d.IpAddress, d.IpPort)
                 : d.CommunicationType == CommunicationType.SerialPort ? "COM" + d.SerialPort : "USB" + d.DN;
-            adres = Depo.Baglan(a, t => (t.IletisimSifresi ?? "0").Trim() == (d.Password ?? "0").Trim(), d.DN);
+            adres = Depo.Baglan(a, t => (t.IletisimSifresi ?? "0").Trim() == (d.Password ?? "0").Trim(), d.DN, "Riss");
             return adres == null ? -1 : 1;
         }
 
@@ -305,7 +305,7 @@ namespace Riss.Devices
 
         void GecisGeldi(CanliGecis c)
         {
-            if (!c.PortaUyar(ayar.UDPPort)) return;
+            if (!c.PortaUyar(ayar.UDPPort, "Riss")) return;
             c.Ulasilan++;
             ulong din; ulong.TryParse(c.Gecis.KullaniciNo, out din);
             Record r = new Record { DIN = din, Verify = c.Gecis.Durum, Action = c.Gecis.Dogrulama, Clock = c.Gecis.Tarih, DN = c.MakineNo };

@@ -38,7 +38,7 @@ namespace zkemkeeper
         bool Baglan(string a)
         {
             int s = sifre;
-            adres = Depo.Baglan(a, t => Depo.SifreUyar(t, s));
+            adres = Depo.Baglan(a, t => Depo.SifreUyar(t, s), 0, "ZK");
             return adres != null;
         }
 

@@ -103,7 +103,8 @@ def goster(a):
 
 
 def strike(a):
-    import pty, tty, select, termios
+    import pty, tty, select, signal
+    signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
     ana, yan = pty.openpty()
     for fd in (ana, yan): tty.setraw(fd)
     yol = os.path.join(os.getcwd(), a.com)
@@ -143,7 +144,7 @@ def strike(a):
     except KeyboardInterrupt:
         pass
     finally:
-        os.remove(yol)
+        if os.path.islink(yol): os.remove(yol)
 
 
 def main():

@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 
 namespace Araclar
 {
-    /// Açılır listesini bir tablo sütununda daha önce girilmiş değerlerle dolduran ComboBoxEdit (il, ilçe, özel alanlar).
+    // Açılır listesini bir tablo sütununda daha önce girilmiş değerlerle dolduran ComboBoxEdit (il, ilçe, özel alanlar).
     public class ctlComboBox : DevExpress.XtraEditors.ComboBoxEdit
     {
         public ctlComboBox() { }

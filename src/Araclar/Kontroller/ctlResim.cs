@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Araclar.Kontroller
 {
-    /// Kişi resmi: PictureEdit (çağıran Prs_Resim'e bağlar) ile resim yükleme ve temizleme düğmeleri.
+    // Kişi resmi: PictureEdit (çağıran Prs_Resim'e bağlar) ile resim yükleme ve temizleme düğmeleri.
     public partial class ctlResim : UserControl
     {
         public ctlResim()

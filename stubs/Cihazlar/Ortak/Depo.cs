@@ -61,6 +61,8 @@ namespace Cihazlar.StandIn
     {
         public string IletisimSifresi = "0";
         public int MakineNo = 1;
+        // Son bağlanan SDK (ZK, Riss, SBXPC, FK, HSeries); canlı geçişler yalnız bu SDK'nın dinleyicilerine gider.
+        public string Sdk = "";
         // Canlı geçişlerin gönderildiği dinleme portu (programdaki Chz_OPort); 0 ise her dinleyiciye gider.
         public int CanliPort;
         public double SaatFarkiSaniye;
@@ -80,7 +82,7 @@ namespace Cihazlar.StandIn
         [JsonIgnore]
         public DateTime Saat { get { return DateTime.Now.AddSeconds(SaatFarkiSaniye); } }
 
-        public void SaatAyarla(DateTime t) { SaatFarkiSaniye = Math.Round((t - DateTime.Now).TotalSeconds); }
+        public void SaatAyarla(DateTime t) { SaatFarkiSaniye = (t - DateTime.Now).TotalSeconds; }
 
         public void CagriEkle(string islem, string ayrinti)
         {
@@ -134,11 +136,15 @@ namespace Cihazlar.StandIn
         public int Port;
         public int MakineNo;
         public int CanliPort;
+        public string Sdk;
         public Gecis Gecis;
         public bool AxVeri;
         public int Ulasilan;
 
-        public bool PortaUyar(int dinlenenPort) { return CanliPort == 0 || CanliPort == dinlenenPort; }
+        public bool PortaUyar(int dinlenenPort, string sdk)
+        {
+            return CanliPort == dinlenenPort || CanliPort == 0 && (string.IsNullOrEmpty(Sdk) || Sdk == sdk);
+        }
     }
 
     public static class Depo
@@ -175,8 +181,8 @@ namespace Cihazlar.StandIn
         {
             string yol = Yol, gecici = yol + ".yeni";
             File.WriteAllText(gecici, JsonConvert.SerializeObject(veri, Formatting.Indented), new UTF8Encoding(false));
-            if (File.Exists(yol)) File.Delete(yol);
-            File.Move(gecici, yol);
+            if (File.Exists(yol)) File.Replace(gecici, yol, null);
+            else File.Move(gecici, yol);
             okunanYazma = File.GetLastWriteTimeUtc(yol);
         }
 
@@ -197,7 +203,7 @@ namespace Cihazlar.StandIn
 
         // Terminali adresiyle bulur; yoksa yerel adreste otomatik ekler. Bağlantı kontrolü
         // sifreUyar ile yapılır. Başarıda depodaki anahtar, başarısızlıkta null döner.
-        public static string Baglan(string adres, Func<Terminal, bool> sifreUyar, int makineNo = 0)
+        public static string Baglan(string adres, Func<Terminal, bool> sifreUyar, int makineNo, string sdk)
         {
             lock (kilit)
             {
@@ -217,6 +223,7 @@ namespace Cihazlar.StandIn
                 if (t.Guc != "Açık") return null;
                 // Programın gönderdiği makine no (Chz_CihazID) canlı geçişlerde terminalin numarası olur.
                 if (makineNo > 0 && t.MakineNo != makineNo) { t.MakineNo = makineNo; yeni = true; }
+                if (t.Sdk != sdk) { t.Sdk = sdk; yeni = true; }
                 if (yeni) Kaydet();
                 return anahtar;
             }
@@ -330,7 +337,7 @@ namespace Cihazlar.StandIn
                 int i = anahtar.LastIndexOf(':');
                 int p2 = 0;
                 if (i > 0) int.TryParse(anahtar.Substring(i + 1), out p2);
-                cg = new CanliGecis { Adres = anahtar, Ip = i > 0 ? anahtar.Substring(0, i) : anahtar, Port = p2, MakineNo = t.MakineNo, CanliPort = t.CanliPort, Gecis = g, AxVeri = (string)j["ax"] == "veri" };
+                cg = new CanliGecis { Adres = anahtar, Ip = i > 0 ? anahtar.Substring(0, i) : anahtar, Port = p2, MakineNo = t.MakineNo, CanliPort = t.CanliPort, Sdk = t.Sdk, Gecis = g, AxVeri = (string)j["ax"] == "veri" };
             }
             var h = CanliGecisGeldi;
             if (h != null) foreach (Action<CanliGecis> d in h.GetInvocationList()) { try { d(cg); } catch (Exception ex) { Console.Error.WriteLine(ex); } }

@@ -108,20 +108,28 @@ namespace DevExpress.XtraEditors
                     dgv.Rows[r].Tag = satir;
                 }
             }
-            dgv.DataBindingComplete += (s, e) => { };
-            dgv.HandleCreated += (s, e) =>
-            {
-                dgv.ClearSelection();
-                foreach (DataGridViewRow r in dgv.Rows)
-                    if (ReferenceEquals(r.Tag, secili) || (r.Tag is System.Data.DataRowView a && secili is System.Data.DataRowView b && a.Row == b.Row))
-                    { r.Selected = true; if (dgv.Columns.Count > 0) dgv.CurrentCell = r.Cells[0]; break; }
-            };
             dgv.CellMouseClick += (s, e) => { if (e.RowIndex >= 0) ClosePopup(); };
             dgv.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; ClosePopup(); } };
             return dgv;
         }
 
         protected virtual bool BasliklarGorunsun => true;
+
+        // Marks the row of the current value.
+        protected override void PopupGosterildi(Control icerik)
+        {
+            var dgv = (DataGridView)icerik;
+            var secili = GetSelectedDataRow();
+            dgv.ClearSelection();
+            foreach (DataGridViewRow r in dgv.Rows)
+                if (ReferenceEquals(r.Tag, secili) || (r.Tag is System.Data.DataRowView a && secili is System.Data.DataRowView b && a.Row == b.Row))
+                {
+                    if (dgv.Columns.Count > 0) dgv.CurrentCell = r.Cells[0];
+                    r.Selected = true;
+                    return;
+                }
+            if (dgv.Rows.Count > 0 && secili == null) dgv.CurrentCell = null;
+        }
 
         protected override Size PopupBoyutu(Control icerik)
         {

@@ -27,7 +27,48 @@ namespace DevExpress.XtraEditors.Popup
         }
         public Control Icerik { get; }
         internal event EventHandler KapatIstendi;
-        protected override void OnDeactivate(EventArgs e) { base.OnDeactivate(e); KapatIstendi?.Invoke(this, e); }
+        DisTiklamaSuzgeci suzgec;
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            suzgec = new DisTiklamaSuzgeci(this);
+            Application.AddMessageFilter(suzgec);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (suzgec != null) Application.RemoveMessageFilter(suzgec);
+            base.OnFormClosed(e);
+        }
+
+        // Losing activation to a window other than the owner closes the popup.
+        protected override void OnDeactivate(EventArgs e)
+        {
+            base.OnDeactivate(e);
+            BeginInvoke(new Action(() =>
+            {
+                var etkin = Form.ActiveForm;
+                if (etkin != null && etkin != this && etkin != Owner) KapatIstendi?.Invoke(this, EventArgs.Empty);
+            }));
+        }
+
+        internal void DisariTiklandi() { KapatIstendi?.Invoke(this, EventArgs.Empty); }
+
+        // A mouse press outside the popup window closes it.
+        sealed class DisTiklamaSuzgeci : IMessageFilter
+        {
+            readonly PopupBaseForm popup;
+            public DisTiklamaSuzgeci(PopupBaseForm popup) { this.popup = popup; }
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x201 && m.Msg != 0x204 && m.Msg != 0x207 && m.Msg != 0xA1 && m.Msg != 0xA4) return false;
+                var c = Control.FromHandle(m.HWnd);
+                while (c != null && c != popup) c = c.Parent;
+                if (c == null && !popup.IsDisposed) popup.DisariTiklandi();
+                return false;
+            }
+        }
     }
 }
 
@@ -49,7 +90,7 @@ namespace DevExpress.XtraEditors
             };
             MetinKutusu.MouseUp += (s, e) =>
             {
-                if (e.Button == MouseButtons.Left && Properties.TextEditStyle != TextEditStyles.Standard && Properties.ShowDropDown == ShowDropDown.SingleClick && !IsPopupOpen) ShowPopup();
+                if (e.Button == MouseButtons.Left && Properties.TextEditStyle != TextEditStyles.Standard && Properties.ShowDropDown == ShowDropDown.SingleClick && !IsPopupOpen && (DateTime.Now - sonKapanma).TotalMilliseconds > 300) ShowPopup();
             };
         }
 
@@ -69,11 +110,11 @@ namespace DevExpress.XtraEditors
         // Takes the popup's choice into EditValue.
         protected virtual void PopupKabul(Control icerik) { }
         protected virtual void PopupKapandi(Control icerik) { }
+        protected virtual void PopupGosterildi(Control icerik) { }
 
         public virtual void ShowPopup()
         {
             if (IsPopupOpen || Properties.ReadOnly || !Enabled) return;
-            if ((DateTime.Now - sonKapanma).TotalMilliseconds < 250) return;
             if (!Properties.QueryPopUpAt(this)) return;
             var icerik = PopupIcerikOlustur();
             if (icerik == null) return;
@@ -91,8 +132,10 @@ namespace DevExpress.XtraEditors
                 else if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; }
             };
             var sahip = FindForm();
+            popup.MinimumSize = boyut;
             popup.Show(sahip);
-            popup.Location = yer;
+            popup.Bounds = new Rectangle(yer, boyut);
+            PopupGosterildi(icerik);
             Properties.PopupAt(this);
             icerik.Focus();
         }
@@ -120,7 +163,8 @@ namespace DevExpress.XtraEditors
         {
             if (b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown)
             {
-                if (IsPopupOpen) CancelPopup(); else ShowPopup();
+                // A press that just closed the popup (outside click) does not reopen it.
+                if (IsPopupOpen) CancelPopup(); else if ((DateTime.Now - sonKapanma).TotalMilliseconds > 300) ShowPopup();
             }
             else base.DugmeTiklandi(b);
         }

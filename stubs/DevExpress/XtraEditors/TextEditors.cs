@@ -179,12 +179,14 @@ namespace DevExpress.XtraEditors
             for (int i = dugmeler.Length - 1; i >= 0; i--)
             {
                 var eb = dugmeler[i];
-                var d = new Button
+                var d = new EditorDugmesi
                 {
+                    Tur = eb.Kind,
                     Dock = DockStyle.Left, TabStop = false, FlatStyle = FlatStyle.Flat, Enabled = eb.Enabled,
                     Width = eb.Width > 0 ? eb.Width : (eb.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(eb.Caption) && eb.Image == null ? 12 + eb.Caption.Length * 7 : 20),
                     Image = eb.Kind == ButtonPredefines.Glyph ? eb.Image : null,
                     Text = eb.Kind == ButtonPredefines.Glyph ? (eb.Image == null ? eb.Caption : "") : DugmeSimgesi(eb.Kind),
+                    Font = new Font(FontFamily.GenericSansSerif, 7f),
                     Padding = Padding.Empty, Margin = Padding.Empty, Tag = eb,
                 };
                 d.FlatAppearance.BorderSize = 1;
@@ -199,14 +201,12 @@ namespace DevExpress.XtraEditors
         {
             switch (k)
             {
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "▼";
-                case ButtonPredefines.Up: return "▲";
-                case ButtonPredefines.Left: return "◄";
-                case ButtonPredefines.Right: return "►";
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down:
+                case ButtonPredefines.Up: case ButtonPredefines.Left: case ButtonPredefines.Right: return "";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "×";
-                case ButtonPredefines.OK: return "✓";
+                case ButtonPredefines.Close: case ButtonPredefines.Delete: case ButtonPredefines.Clear: return "x";
+                case ButtonPredefines.OK: return "ok";
                 case ButtonPredefines.Search: return "?";
                 default: return "...";
             }
@@ -215,6 +215,27 @@ namespace DevExpress.XtraEditors
         protected virtual void DugmeTiklandi(EditorButton b) { Properties.ButtonClickAt(this, b); }
 
         public void PerformClick(EditorButton button) { DugmeTiklandi(button); }
+    }
+
+    // An editor button; arrow kinds draw a triangle.
+    internal class EditorDugmesi : Button
+    {
+        public ButtonPredefines Tur;
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            int cx = Width / 2, cy = Height / 2;
+            Point[] u;
+            switch (Tur)
+            {
+                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: u = new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) }; break;
+                case ButtonPredefines.Up: u = new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 2) }; break;
+                case ButtonPredefines.Left: u = new[] { new Point(cx + 2, cy - 4), new Point(cx + 2, cy + 4), new Point(cx - 2, cy) }; break;
+                case ButtonPredefines.Right: u = new[] { new Point(cx - 2, cy - 4), new Point(cx - 2, cy + 4), new Point(cx + 2, cy) }; break;
+                default: return;
+            }
+            using (var b = new SolidBrush(Enabled ? SystemColors.ControlText : SystemColors.GrayText)) e.Graphics.FillPolygon(b, u);
+        }
     }
 
     public partial class BaseSpinEdit : ButtonEdit
