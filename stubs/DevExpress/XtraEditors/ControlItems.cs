@@ -57,7 +57,9 @@ namespace DevExpress.XtraEditors.Controls
     public partial class EditorButtonCollection : DegisenListe<EditorButton>
     {
         public new void Add(EditorButton b) { b.Collection = this; base.Add(b); }
-        public new void AddRange(params EditorButton[] items) { foreach (var b in items) b.Collection = this; base.AddRange(items); }
+        // The default button an editor starts with gives way to the buttons its designer code lists.
+        internal bool Varsayilan;
+        public new void AddRange(params EditorButton[] items) { if (Varsayilan) { Varsayilan = false; Clear(); } foreach (var b in items) b.Collection = this; base.AddRange(items); }
         public new void Insert(int index, EditorButton b) { b.Collection = this; base.Insert(index, b); }
     }
 

@@ -135,7 +135,7 @@ namespace DevExpress.XtraEditors.Repository
             Buttons.Degisti += (s, e) => DegisiklikBildir();
             VarsayilanDugmeEkle();
         }
-        protected virtual void VarsayilanDugmeEkle() { Buttons.Add(new EditorButton()); }
+        protected virtual void VarsayilanDugmeEkle() { Buttons.Add(new EditorButton()); Buttons.Varsayilan = true; }
         public EditorButtonCollection Buttons { get; }
         public TextEditStyles TextEditStyle { get => style; set { style = value; DegisiklikBildir(); } }
         public BorderStyles ButtonsStyle { get; set; }
@@ -168,7 +168,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        protected override void VarsayilanDugmeEkle() { Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
+        protected override void VarsayilanDugmeEkle() { Buttons.Add(new EditorButton(ButtonPredefines.Combo)); Buttons.Varsayilan = true; }
         public bool PopupSizeable { get; set; }
         public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
