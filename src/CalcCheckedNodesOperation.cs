@@ -31,7 +31,7 @@ namespace AccessKontrol
 
         public string SeciliBolgeAdlari
         {
-            get { return string.Join(", ", CheckedNodes.ToArray()); }
+            get { return string.Join(",", CheckedNodes.ToArray()); }
         }
     }
 }

@@ -45,7 +45,7 @@ namespace AccessKontrol
             {
                 // EndEdit commits the added row, so BolgeyiKaydet finds it through
                 // GetChanges(Added).
-                BsBolge.AddNew();
+                BsBolge_AddingNew(BsBolge, new AddingNewEventArgs()); // Mono: BindingSource.AddNew olayın satırını DataView'a yeniden ekleyemez.
                 BsBolge.EndEdit();
                 btnKaydet.Text = "KAYDET";
             }

@@ -104,9 +104,13 @@ namespace AccessKontrol
         public DialogResult CihaziKaydet()
         {
             DialogResult Durum;
-            BsCihaz.EndEdit();
             if (DtCihaz.Rows.Count == 0) return DialogResult.None;
             DataRow Satir = DtCihaz.Rows[0];
+            // Kodla doldurulan editörler (CihazSec) satıra ancak doğrulanınca yazar (mono); yeni
+            // cihazda hepsi burada satıra aktarılır.
+            if (Satir.RowState == DataRowState.Added)
+                foreach (Binding b in BsCihaz.CurrencyManager.Bindings) if (b.Control is BaseEdit) b.WriteValue();
+            BsCihaz.EndEdit();
             // Resim ve DllGrup editörlere bağlı değil (etiket geri yazmaz), satıra elle yazılır.
             // DllGrup'u yalnız yeni cihazda CihazSec değiştirir.
             if (pcCihazResmi.Image != YuklenenResim) Satir["Chz_Resim"] = (object)ClsResim.Resmi_Byte_a_Cevir(pcCihazResmi.Image) ?? DBNull.Value;

@@ -42,7 +42,7 @@ namespace AccessKontrol
                 // AddNew raises BsGrup_AddingNew, which sets the defaults. The next EndEdit
                 // commits the row so DtGrup holds it as Added, the state GrubuKaydet checks to
                 // choose its insert branch.
-                BsGrup.AddNew();
+                BsGrup_AddingNew(BsGrup, new AddingNewEventArgs()); // Mono: BindingSource.AddNew olayın satırını DataView'a yeniden ekleyemez.
                 BsGrup.EndEdit();
             }
             else

@@ -561,7 +561,7 @@ namespace AccessKontrol
             this.MesajBasligi.Properties.NullText = "";
             this.MesajBasligi.Properties.ShowFooter = false;
             this.MesajBasligi.Properties.ShowHeader = false;
-            this.MesajBasligi.Properties.ValueMember = "NoID";
+            this.MesajBasligi.Properties.ValueMember = "Sms_Id";
             this.MesajBasligi.Size = new System.Drawing.Size(174, 22);
             this.MesajBasligi.TabIndex = 132;
             // 

@@ -61,7 +61,7 @@ namespace AccessKontrol
             this.Resim.SetPictureEdit.DataBindings.Add(new Binding("EditValue", this.BsPersonel, "Prs_Resim"));
             if (this.FormPersonelId == 0)
             {
-                this.BsPersonel.AddNew();
+                this.BsPersonel_AddingNew(this.BsPersonel, new AddingNewEventArgs()); // Mono: BindingSource.AddNew olayın verdiği DataRowView'ı DataView'a yeniden eklemeye çalışıp hata verir.
                 this.BsPersonel.EndEdit();
                 this.chDaimaIzinVer.Checked = false;
                 this.chGrupYetkisiniKullan.Checked = true;

@@ -40,7 +40,7 @@ namespace AccessKontrol
             //------------------------------------------------
             // Program Acilisinda Otomatik Calistirma Secili Mi??
             //------------------------------------------------
-            RegistryKey regkey = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", true);
+            RegistryKey regkey = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
             string value = (string)regkey.GetValue("AccessKontrol");
             // A missing value reads as null, so missing and empty both leave the box unchecked.
             if (String.IsNullOrEmpty(value))
@@ -122,7 +122,7 @@ namespace AccessKontrol
             // Quoting keeps a path with spaces as one command; "/otomatik" tells the program it
             // was started by Windows.
             string pathString = "\"" + System.Windows.Forms.Application.ExecutablePath.ToString() + "\" /otomatik";
-            RegistryKey regkey = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", true);
+            RegistryKey regkey = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
             // The value name "AccessKontrol" must match the one read in AyarlariYukle and deleted
             // in BaslangictanKaldir.
             regkey.SetValue("AccessKontrol", pathString);

@@ -298,7 +298,7 @@ namespace AccessKontrol
             // through BsZiyaret_AddingNew.
             if (FormZiyaretId == 0)
             {
-                BsZiyaret.AddNew();
+                BsZiyaret_AddingNew(BsZiyaret, new AddingNewEventArgs()); // Mono: BindingSource.AddNew olayın satırını DataView'a yeniden ekleyemez.
                 BsZiyaret.EndEdit();
             }
             frm.Dispose();
@@ -326,7 +326,7 @@ namespace AccessKontrol
             BsGecisYetkileri.DataSource = DtGecisYetkisi;
             if (DtGecisYetkisi.Rows.Count == 0)
             {
-                BsGecisYetkileri.AddNew();
+                BsGecisYetkileri_AddingNew(BsGecisYetkileri, new AddingNewEventArgs());
                 BsGecisYetkileri.EndEdit();
             }
 

@@ -276,7 +276,7 @@ namespace AccessKontrol
 					// Cards are released first, then the visitors lose device user id and card
 					// number and become PASİF, and last the visits get exit time, closing staff
 					// and end time.
-					oFactory.ExecuteNonQuery(CommandType.Text, "Update P_ZiyaretKartlar SET Krt_ZyrId = 0 Where Krt_ZyrId in ("+strZiyaretler+")");
+					oFactory.ExecuteNonQuery(CommandType.Text, "Update P_ZiyaretKartlar SET Krt_ZyrId = 0 Where Krt_ZyrId in ("+strKartlar+")");
 					oFactory.ExecuteNonQuery(CommandType.Text, "Update M_Personeller SET Prs_UserId = NULL, Prs_KartNo = NULL , Prs_Durum='PASİF' Where Prs_Id in ("+strKartlar+")");
 					
 					DBHelper.Parameters[] param = new DBHelper.Parameters[3];

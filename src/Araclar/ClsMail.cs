@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Net;
 using System.Net.Mail;
+using System.Text;
 
 namespace Araclar
 {
@@ -37,7 +38,8 @@ namespace Araclar
 
         public string MailGonder()
         {
-            if (Sunucu == null && MailAyarlariniAl() == 0) return "Mail Ayarları Yapılmamış";
+            if (Sunucu == null) MailAyarlariniAl();
+            if (string.IsNullOrEmpty(Sunucu) || string.IsNullOrEmpty(Gonderen)) return "Mail Ayarları Yapılmamış";
             try
             {
                 using (MailMessage Mesaj = new MailMessage())
@@ -47,9 +49,20 @@ namespace Araclar
                     foreach (string Adres in GonderilenEmailAdres.Split(new[] { ';', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
                         Mesaj.To.Add(Adres.Trim());
                     Mesaj.Subject = MailKonusu;
+                    Mesaj.SubjectEncoding = new UTF8Encoding(false);
                     Mesaj.Body = MailIcerigi;
+                    Mesaj.BodyEncoding = new UTF8Encoding(false);
                     if (!string.IsNullOrEmpty(EkliDosyalar))
-                        Mesaj.Attachments.Add(new Attachment(Path.Combine(ClsDosya.KlasoruGetir("MailDosya"), EkliDosyalar)));
+                    {
+                        // Raporlar "MailDosya\ad" yoluna yazılır; Windows dışında bu yol klasörün yanında tek bir dosya adıdır.
+                        string Klasor = ClsDosya.KlasoruGetir("MailDosya");
+                        string Yol = Path.Combine(Klasor, EkliDosyalar);
+                        if (!File.Exists(Yol) && File.Exists(Klasor + "\\" + EkliDosyalar)) Yol = Klasor + "\\" + EkliDosyalar;
+                        Attachment Ek = new Attachment(Yol);
+                        Ek.Name = EkliDosyalar;
+                        Ek.NameEncoding = new UTF8Encoding(false);
+                        Mesaj.Attachments.Add(Ek);
+                    }
                     Smtp.EnableSsl = Ssl;
                     if (!string.IsNullOrEmpty(Kullanici)) Smtp.Credentials = new NetworkCredential(Kullanici, Sifre);
                     Smtp.Send(Mesaj);

@@ -34,6 +34,8 @@ namespace Araclar
         /// <summary>Mesaj[0] metnini CepTelefon'daki bütün numaralara gönderir.</summary>
         public void SendTekMesajCokAlici()
         {
+            // Listede işaretli kişi yoksa Mesaj ve CepTelefon hiç verilmemiştir: gönderilecek bir şey yok.
+            if (Mesaj == null || CepTelefon == null) return;
             NameValueCollection Degerler = Hesap();
             Degerler.Add("mesaj", Mesaj[0]);
             Degerler.Add("numaralar", string.Join(",", CepTelefon));

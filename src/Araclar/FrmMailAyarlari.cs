@@ -35,6 +35,11 @@ namespace Araclar
                 ClsUyari.Dur("Port 1 ile 65535 arasında olmalıdır.");
                 return;
             }
+            if (string.IsNullOrWhiteSpace(txtGonderen.Text))
+            {
+                ClsUyari.Dur("Lütfen gönderen e-posta adresini girin.");
+                return;
+            }
             Parametreler.ParametreKaydet(Parametreler.Mod.Genel, "MAIL_SUNUCU", txtSunucu.Text.Trim());
             Parametreler.ParametreKaydet(Parametreler.Mod.Genel, "MAIL_PORT", Port);
             Parametreler.ParametreKaydet(Parametreler.Mod.Genel, "MAIL_SSL", chSsl.Checked);

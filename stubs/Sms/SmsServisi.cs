@@ -23,6 +23,7 @@ namespace SmsServisi
         {
             Klasor = klasor;
             Dinleyici.Prefixes.Add("http://localhost:" + port + "/");
+            Dinleyici.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
         public static void Main(string[] args)

@@ -44,7 +44,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal BindingSource Kaynak;
         object yeniSatir;
         int sonOdak = GridControl.InvalidRowHandle;
-        int sonSayi = -1;
+        int sonSayi = 0;
 
         public ColumnView()
         {

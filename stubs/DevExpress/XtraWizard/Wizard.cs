@@ -307,12 +307,21 @@ namespace DevExpress.XtraWizard
         {
             var e = new CancelEventArgs();
             FinishClick?.Invoke(this, e);
+            ModalFormuKapat(e, DialogResult.OK);
+        }
+
+        // Modal pencerede Bitir/İptal, olay iptal edilmedikçe pencereyi kapatır.
+        void ModalFormuKapat(CancelEventArgs e, DialogResult sonuc)
+        {
+            var f = FindForm();
+            if (!e.Cancel && f != null && f.Modal) f.DialogResult = sonuc;
         }
 
         void Iptal()
         {
             var e = new CancelEventArgs();
             CancelClick?.Invoke(this, e);
+            ModalFormuKapat(e, DialogResult.Cancel);
         }
 
         public void SetNextPage() { Ileri(); }
