@@ -35,7 +35,7 @@ namespace Araclar
                 btnKaydet.Enabled = false;
                 return;
             }
-            lblKullanici.Text = Dt.Rows[0]["Prs_KullaniciAdi"] + " (" + Dt.Rows[0]["Prs_Ad"] + " " + Dt.Rows[0]["Prs_Soyad"] + ")";
+            lblKullanici.Text = Dt.Rows[0]["Prs_KullaniciAdi"] + " (" + (Dt.Rows[0]["Prs_Ad"] + " " + Dt.Rows[0]["Prs_Soyad"]).Trim() + ")";
             lblEskiSifre.Visible = txtEskiSifre.Visible = !_Sifirlama;
             Text = _Sifirlama ? "Şifre Sıfırlama" : "Şifre Değiştir";
         }

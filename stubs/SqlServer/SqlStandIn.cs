@@ -69,7 +69,8 @@ namespace SqlServer.StandIn
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Veritabanlari");
         }
 
-        internal string DosyaYolu(string vt) => Path.Combine(klasor, vt + ".db");
+        // BACKUP DATABASE'ın yazdığı .bak da bir SQLite kopyasıdır: veritabanı adı olarak dosya adı (.bak ile) verilince o açılır.
+        internal string DosyaYolu(string vt) => Path.Combine(klasor, vt.EndsWith(".bak", StringComparison.OrdinalIgnoreCase) ? vt : vt + ".db");
         internal string SqliteBaglantisi(string dosya) => "Data Source=" + dosya + ";Journal Mode=WAL;Default Timeout=" + zamanAsimi + ";Pooling=False";
         internal string DosyaYolu() => DosyaYolu(veritabani);
 

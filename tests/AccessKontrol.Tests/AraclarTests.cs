@@ -94,6 +94,21 @@ namespace AccessKontrol.Tests
             Assert.Equal(0, db.DataAdapter(CommandType.Text, "Select * from S_GecislerRapor Where Gcs_KisiTipi=1 And Tarih =@Tarih", P("@Tarih", ClsTarih.TarihiSayiyaCevir(an.AddDays(1)))).Tables[0].Rows.Count);
         }
 
+        // İkinci açılış reddedilir (Program.Main başta bunu sorar). Kilit sonra bırakılır: yoksa test süreci
+        // bitene dek makinede program açılamazdı.
+        [Fact]
+        public void ProgramIkinciKezAcilamaz()
+        {
+            ClsProgramiAyarla.Fc_ProgramAcikmi();
+            Assert.True(ClsProgramiAyarla.Fc_ProgramAcikmi());
+            foreach (string ad in new[] { "KilitDosyasi", "ProgramKilidi" })
+            {
+                var alan = typeof(ClsProgramiAyarla).GetField(ad, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+                (alan.GetValue(null) as IDisposable)?.Dispose();
+                alan.SetValue(null, null);
+            }
+        }
+
         [Fact]
         public void SifrelenenSifreCozulunceAyniKalir()
         {

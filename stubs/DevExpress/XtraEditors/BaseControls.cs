@@ -17,6 +17,21 @@ namespace DevExpress.XtraEditors
         public Bitmap BackgroundImageStore { get => BackgroundImage as Bitmap; set => BackgroundImage = value; }
         public ImageLayout BackgroundImageLayoutStore { get => BackgroundImageLayout; set => BackgroundImageLayout = value; }
         public DefaultBoolean AllowFormSkin { get; set; }
+
+        // Enter varsayılan düğmeyi tıklar. Mono'nun Form'u önce ActiveControl'ü düğmeye verip ona eşit mi diye bakar;
+        // BaseButton odağı içindeki Button'a geçirdiği için eşit çıkmaz ve tıklama hiç olmazdı.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            Control odak = ActiveControl;
+            while (odak is ContainerControl c && c.ActiveControl != null) odak = c.ActiveControl;
+            if (keyData == Keys.Enter && AcceptButton is BaseButton b && !(odak is Button))
+            {
+                ActiveControl = b;
+                b.PerformClick();
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
     }
 
     public partial class BaseControl : Control

@@ -150,12 +150,14 @@ namespace DevExpress.XtraEditors
         public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
 
         protected override bool MetinSaltOkunur => base.MetinSaltOkunur || Properties.TextEditStyle != TextEditStyles.Standard;
+        bool MetinGorunur => Properties.TextEditStyle != TextEditStyles.HideTextEditor;
 
         protected override void OnPropertiesChanged()
         {
             if (DugmePaneli == null) { base.OnPropertiesChanged(); return; }
-            MetinKutusu.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
-            DugmePaneli.Dock = MetinKutusu.Visible ? DockStyle.Right : DockStyle.Fill;
+            // Visible'ın okunan değeri üst pencere gizliyken false olur; bu yüzden biçimden bakılır.
+            MetinKutusu.Visible = MetinGorunur;
+            DugmePaneli.Dock = MetinGorunur ? DockStyle.Right : DockStyle.Fill;
             DugmeleriKur();
             base.OnPropertiesChanged();
         }
@@ -194,7 +196,7 @@ namespace DevExpress.XtraEditors
                 DugmePaneli.Controls.Add(d);
                 toplam += d.Width;
             }
-            if (MetinKutusu.Visible) DugmePaneli.Width = toplam;
+            if (MetinGorunur) DugmePaneli.Width = toplam;
         }
 
         static string DugmeSimgesi(ButtonPredefines k)
