@@ -1048,6 +1048,11 @@ namespace AccessKontrol
                                             break;
                                         }
                                         Sayac++;
+                                        // Her tur okunan kayıtlardan sıradakini çözer (yoksa son kayıt tekrar tekrar işlenirdi).
+                                        if (Sayac > btTotalRecordCount) break;
+                                        wUserID = (int)dailyEntryRecord[Sayac - 1].wUserID;
+                                        HSeriesSampleCSharp.SyFunctions.DecodeSyDailyEntryType(dailyEntryRecord[Sayac - 1].cLogType, ref btDailyEntryLogType, ref btDailyEntryLogOptionFlag, ref btDailyEntryLogReserved, ref byMinute, ref bySecond);
+                                        HSeriesSampleCSharp.SyFunctions.DecodeSyDailyEntryTime(dailyEntryRecord[Sayac - 1].sRecordTime, ref byMinute, ref bySecond, ref byHour, ref byDay, ref byMonth, ref wYear);
                                         // No total is known in advance, so the counter appears on
                                         // both sides of the slash.
                                         AnaForm.grdCihazListesiIc.SetFocusedRowCellValue("Durum", "Alınıyor - " + Sayac + "/" + Sayac);

@@ -726,7 +726,7 @@ namespace AccessKontrol
                                 finally
                                 {
                                     System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                    isConnect = true;
+                                    isConnect = ret == 0;
                                 }
                             }
                             else
@@ -778,7 +778,7 @@ namespace AccessKontrol
                                     finally
                                     {
                                         System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                        isConnect = true;
+                                        isConnect = ret == 0;
                                     }
                                 }
                             }
@@ -837,7 +837,7 @@ namespace AccessKontrol
                             finally
                             {
                                 System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                isConnect = true;
+                                isConnect = ret == 0;
                             }
                         }
                         else
@@ -889,7 +889,7 @@ namespace AccessKontrol
                                 finally
                                 {
                                     System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                    isConnect = true;
+                                    isConnect = ret == 0;
                                 }
                             }
                         }
@@ -972,7 +972,7 @@ namespace AccessKontrol
                                 finally
                                 {
                                     System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                    isConnect = true;
+                                    isConnect = ret == 0;
                                 }
                             }
                             else
@@ -1024,7 +1024,7 @@ namespace AccessKontrol
                                     finally
                                     {
                                         System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                        isConnect = true;
+                                        isConnect = ret == 0;
                                     }
                                 }
                             }
@@ -1083,7 +1083,7 @@ namespace AccessKontrol
                             finally
                             {
                                 System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                isConnect = true;
+                                isConnect = ret == 0;
                             }
                         }
                         else
@@ -1135,7 +1135,7 @@ namespace AccessKontrol
                                 finally
                                 {
                                     System.Runtime.InteropServices.Marshal.FreeHGlobal(intPtr);
-                                    isConnect = true;
+                                    isConnect = ret == 0;
                                 }
                             }
                         }

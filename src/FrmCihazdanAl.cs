@@ -145,6 +145,8 @@ namespace AccessKontrol
             // the close prompt covers both the loop and the save.
             AktarimIslemi = true;
             pgAktarimDurumu.Text = "0";
+            // Program açıldıktan sonra eklenen personeller de "varsa güncelle"/"yalnız yeniler" kontrolüne girsin.
+            FrmAnaMenu.CihazYardim.PersonelListesiniYukle();
             FrmAnaMenu.CihazYardim.DtKullaniciListesiAktarim.EndInit();
             grdKullaniciListesi.EndUpdate();
             grdKullaniciListesi.EndInit();

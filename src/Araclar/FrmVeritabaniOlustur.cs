@@ -51,7 +51,8 @@ namespace Araclar
             DBHelper oFactory = new DBHelper();
             object Id = oFactory.ExecuteScalar(CommandType.Text,
                 "Insert Into M_Personeller (Prs_Tip, Prs_UserId, Prs_Ad, Prs_Soyad, Prs_Durum, Prs_Kullanicimi, Prs_KullaniciAdi, Prs_KullaniciSifresi, " +
-                "Prs_DllGrup, Prs_BlgId, Prs_KaydedenPrsId, Prs_KayitTarihi) Values (1, 1, @Ad, '', 'AKTİF', 1, @KullaniciAdi, @Sifre, 'Genel', -1, 1, @Tarih); " +
+                "Prs_DllGrup, Prs_BlgId, Prs_KaydedenPrsId, Prs_KayitTarihi, Prs_IzinDurumu, Prs_Yetki, Prs_ParmakMod, Prs_KendiYetkisi, Prs_GrupYetkisi) " +
+                "Values (1, 1, @Ad, '', 'AKTİF', 1, @KullaniciAdi, @Sifre, 'Genel', -1, 1, @Tarih, 1, 0, 0, 0, 1); " +
                 "SELECT SCOPE_IDENTITY()",
                 P("@Ad", yoneticiAdi), P("@KullaniciAdi", yoneticiAdi), P("@Sifre", ClsSifreleme.Sifrele_base64(yoneticiSifresi)), P("@Tarih", ClsAktif.Simdi));
             if (Convert.ToInt32(Id) != 1)
