@@ -416,12 +416,12 @@ namespace AccessKontrol
         }
 
         /// <summary>
-        /// Precondition: OnlineGecicler is only created when the operator has the FrmOnlineGecisler
-        /// right. Calling this without that right throws a NullReferenceException.
+        /// Reloads the live pass list. OnlineGecicler is only created when the operator has the
+        /// FrmOnlineGecisler right; without it there is no list and nothing is done.
         /// </summary>
         public void OnlineListesiniYenile()
         {
-            OnlineGecicler.OnlineGecisleriYukle();
+            OnlineGecicler?.OnlineGecisleriYukle();
         }
 
         #endregion

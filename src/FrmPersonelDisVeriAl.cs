@@ -375,15 +375,16 @@ namespace AccessKontrol
                                         // The photo file is looked for under the TC number in the
                                         // chosen folder. A .jpg is preferred over a .png, and the
                                         // row keeps no picture if neither exists.
+                                        // Path.Combine: Mono'da libgdiplus ters eğik çizgili yolu açamıyor.
                                         string gelenresimyolu = grdPersonelListesiIc.GetRowCellValue(rH, "Prs_TCKimlikNo").ToString();
-                                        if (ClsDosya.DosyaVarmi(txtResimKlasorü.Text + "\\" + gelenresimyolu + ".jpg"))
+                                        if (ClsDosya.DosyaVarmi(Path.Combine(txtResimKlasorü.Text, gelenresimyolu + ".jpg")))
                                         {
-                                            Image resim = Image.FromFile(txtResimKlasorü.Text + "\\" + gelenresimyolu + ".jpg");
+                                            Image resim = Image.FromFile(Path.Combine(txtResimKlasorü.Text, gelenresimyolu + ".jpg"));
                                             grdPersonelListesiIc.SetRowCellValue(rH, "Prs_Resim", ClsResim.Resmi_Byte_a_Cevir(resim));
                                         }
-                                        else if (ClsDosya.DosyaVarmi(txtResimKlasorü.Text + "\\" + gelenresimyolu + ".png"))
+                                        else if (ClsDosya.DosyaVarmi(Path.Combine(txtResimKlasorü.Text, gelenresimyolu + ".png")))
                                         {
-                                            Image resim = Image.FromFile(txtResimKlasorü.Text + "\\" + gelenresimyolu + ".png");
+                                            Image resim = Image.FromFile(Path.Combine(txtResimKlasorü.Text, gelenresimyolu + ".png"));
                                             grdPersonelListesiIc.SetRowCellValue(rH, "Prs_Resim", ClsResim.Resmi_Byte_a_Cevir(resim));
                                         }
 
@@ -645,7 +646,7 @@ namespace AccessKontrol
             {
                 Bilgi = "";
             }
-            Bilgi = (string)clipboardData.GetData(DataFormats.Text);
+            Bilgi = (string)clipboardData.GetData(DataFormats.UnicodeText); // Text biçimi (Mono'da ASCII, Windows'ta ANSI) Ü, Ş, İ gibi harfleri "?" yapar.
             return Bilgi;
         }
         /// <summary>

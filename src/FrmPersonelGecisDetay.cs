@@ -39,6 +39,9 @@ namespace AccessKontrol
             lblGrupGorev.Text = Metin(dr, "Grp_Adi") + " / " + Metin(dr, "Prs_Gorevi");
             lblKurum.Text = Metin(dr, "Srk_Adi") + " / " + Metin(dr, "Blm_Adi") + " / " + Metin(dr, "Dpt_Adi");
             lblTarih.Text = Metin(dr, "Gcs_Tarih");
+            string Yontem = Metin(dr, "Gcs_OnayTipi");
+            lblYontem.Text = (Yontem == "15" ? "Yüz Tanıma" : Yontem == "1" ? "Parmak İzi" : Yontem == "2" ? "Kartlı Geçiş" : Yontem == "0" ? "Şifreli Geçiş" : Yontem == "5" ? "Manuel Tetik" : "")
+                + " / " + (Metin(dr, "Gcs_SonucTipi") == "1" ? "Onaylandı" : "Reddedildi");
             lblSonuc.Text = Metin(dr, "Gcs_SonucAciklamasi");
             lblSonuc.ForeColor = Metin(dr, "Gcs_SonucTipi") == "1" ? System.Drawing.Color.Green : System.Drawing.Color.Red;
             try

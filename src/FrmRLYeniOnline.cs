@@ -115,6 +115,8 @@ namespace AccessKontrol
         /// </summary>
         private void KapiHareketiVar(string _Metin)
         {
+            // 'é' ile ayrılmış geçiş mesajları ana menünün HareketVar'ına gider (geçiş kaydı ve kapı durumu orada).
+            if (_Metin.Contains("é")) { HareketiKaydet(_Metin); return; }
             if (K_Func == null)
             {
                 K_Func = new KapiHareketiOldu(AnaMenu.KapiHareketiVar);
@@ -466,6 +468,8 @@ namespace AccessKontrol
                 BaglantiDurumu = false; return;
             }
 
+            // Durum mesajları cihaz listesi tablosunun satır sırasıyla gider; sıra cihazın kendi satırından alınır.
+            CihazSiraNo = FrmAnaMenu.CihazYardim.DtCihazListesi.Rows.IndexOf(FrmAnaMenu.CihazYardim.DtCihazListesi.Select("Chz_Id=" + CihazId)[0]);
             MakineID = CihazBilgileri.Rows[0]["Chz_CihazID"];
             CihazIP = CihazBilgileri.Rows[0]["Chz_IP"];
             PortNo = CihazBilgileri.Rows[0]["Chz_OPort"];

@@ -339,7 +339,8 @@ namespace AccessKontrol
                 // what arrives within 100 ms is read; a reply split across that limit fails to
                 // parse and the read is lost for this tick.
                 System.Threading.Thread.Sleep(100); // 100 Mili Saniye Bekle
-                string _Data = StOnlinePortu.ReadExisting(); // Cihaz'dan Olanı Oku
+                // Mono'nun ReadExisting'i tamponda bayt yokken beklemede kalır; boşsa okunmaz (.NET'te sonuç aynı: "").
+                string _Data = StOnlinePortu.BytesToRead > 0 ? StOnlinePortu.ReadExisting() : ""; // Cihaz'dan Olanı Oku
 
                 #endregion
 

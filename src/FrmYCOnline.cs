@@ -525,7 +525,7 @@ namespace AccessKontrol
                     CihazId = Convert.ToInt32(PanelId);
                     // The screen row is the machine id minus one, so machine id 5 updates row 4 of
                     // the device list.
-                    CihazSiraNo = Convert.ToInt32(((sn & 0xffff)).ToString())-1;
+                    CihazSiraNo = FrmAnaMenu.CihazYardim.DtCihazListesi.Rows.IndexOf(FrmAnaMenu.CihazYardim.DtCihazListesi.Select("Chz_Id=" + CihazId)[0]);
                     DBHelper.Parameters[] baslagecEnd = new DBHelper.Parameters[2];
                     baslagecEnd[0].ParamName = "@Baslangic";
                     // This is the day window for the authorization query, 00:00:00 to 23:59:59 of
@@ -667,7 +667,7 @@ namespace AccessKontrol
                     // are all skipped.
                     if (tblPersonel.Rows[0]["Prs_KendiYetkisi"] != DBNull.Value && tblPersonel.Rows[0]["Prs_KendiYetkisi"].ToString() == "1")
                     {
-                        FrmAnaMenu.CihazYardim.YeniCihazKapisiniAc(Convert.ToInt32(MakineID),Convert.ToInt32(TetikSuresi));
+                        FrmAnaMenu.CihazYardim.YeniCihazKapisiniAc(Convert.ToInt32(CihazId), Convert.ToInt32(TetikSuresi));
                         DBHelper.Parameters[] ltpCikisYeri = new DBHelper.Parameters[10];
                         ltpCikisYeri[0].ParamName = "@Gcs_Tipi"; ltpCikisYeri[0].ParamValue = CihazIsleviniGetir(Convert.ToInt32(tblPersonel.Rows[0]["Prs_Id"]), lpLogRecord.cLogState);
                         ltpCikisYeri[1].ParamName = "@Gcs_PrsId"; ltpCikisYeri[1].ParamValue = tblPersonel.Rows[0]["Prs_Id"];
@@ -796,7 +796,7 @@ namespace AccessKontrol
                         // checks as personal ones.
                         if (tblGrup.Rows[0]["Grp_Izin"] != DBNull.Value && tblGrup.Rows[0]["Grp_Izin"].ToString() == "1")
                         {
-                            FrmAnaMenu.CihazYardim.YeniCihazKapisiniAc(Convert.ToInt32(MakineID), Convert.ToInt32(TetikSuresi));
+                            FrmAnaMenu.CihazYardim.YeniCihazKapisiniAc(Convert.ToInt32(CihazId), Convert.ToInt32(TetikSuresi));
                             DBHelper.Parameters[] ltpCikisYeri = new DBHelper.Parameters[10];
                             ltpCikisYeri[0].ParamName = "@Gcs_Tipi"; ltpCikisYeri[0].ParamValue = CihazIsleviniGetir(Convert.ToInt32(tblPersonel.Rows[0]["Prs_Id"]), lpLogRecord.cLogState);
                             ltpCikisYeri[1].ParamName = "@Gcs_PrsId"; ltpCikisYeri[1].ParamValue = tblPersonel.Rows[0]["Prs_Id"];
@@ -1083,7 +1083,7 @@ namespace AccessKontrol
                     }
                     // The door is opened before the pass is written, so it has already been
                     // released if the insert then throws.
-                    FrmAnaMenu.CihazYardim.YeniCihazKapisiniAc(Convert.ToInt32(MakineID), Convert.ToInt32(TetikSuresi));
+                    FrmAnaMenu.CihazYardim.YeniCihazKapisiniAc(Convert.ToInt32(CihazId), Convert.ToInt32(TetikSuresi));
                     DBHelper.Parameters[] ltpBasarili = new DBHelper.Parameters[10];
                     ltpBasarili[0].ParamName = "@Gcs_Tipi"; ltpBasarili[0].ParamValue = CihazIsleviniGetir(Convert.ToInt32(tblPersonel.Rows[0]["Prs_Id"]), lpLogRecord.cLogState);
                     ltpBasarili[1].ParamName = "@Gcs_PrsId"; ltpBasarili[1].ParamValue = tblPersonel.Rows[0]["Prs_Id"];

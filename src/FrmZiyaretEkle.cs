@@ -432,6 +432,9 @@ namespace AccessKontrol
                 return DialogResult.Cancel;
 
 
+            // Mono'da BindingSource.EndEdit bağlı kontrollerin değerini kayda çekmez (.NET'te CurrencyManager çeker);
+            // kodun verdiği değerler (AKTİF durumu, seçilen ziyaretçi) de kayda geçsin diye bağlantılar yazdırılır.
+            foreach (BindingSource Bs in new[] { BsZiyaretci, BsZiyaret }) foreach (Binding b in BindingContext[Bs].Bindings) b.WriteValue();
             BsZiyaretci.EndEdit();
             BsZiyaret.EndEdit();
             

@@ -20,7 +20,7 @@ namespace Araclar
             DataTable dt = new DataTable("DtListe");
             for (int k = 0; k < kolonlar.Count; k++) dt.Columns.Add("K" + k);
             for (int i = 0; i < gv.DataRowCount; i++)
-                dt.Rows.Add(kolonlar.Select(c => (object)gv.GetRowCellDisplayText(i, c.FieldName)).ToArray());
+                dt.Rows.Add(kolonlar.Select(c => (object)gv.GetRowCellDisplayText(i, c)).ToArray());
 
             XtraReport rapor = new XtraReport { DisplayName = _Baslik };
             ClsRaporTasarim.ListeBantlariniKur(rapor, "DtListe", kolonlar.Select((c, k) => new ClsRaporTasarim.Kolon("K" + k, c.Caption, c.Width > 0 ? c.Width : 75)));

@@ -74,7 +74,7 @@ namespace AccessKontrol.Tests
                 Assert.Equal(new[] { "Veli" }, Adlar(Gorunum(liste, "grdPersonelListesi")));
         }
 
-        [Fact(Skip = "Yarım: Mono'da modal kart kapanırken test asılı kalıyor (inceleniyor)")]
+        [Fact]
         public void YeniPersonelLisansSiniriIcindeKarttanEklenir()
         {
             Kur();
@@ -209,7 +209,7 @@ namespace AccessKontrol.Tests
             }
         }
 
-        [Fact(Skip = "Yarım: yapıştırılan satır listeye eklenmiyor (inceleniyor)")]
+        [Fact]
         public void DisaridanYapistirilanPersonellerYeniGrupVeSirketleriyleKaydedilir()
         {
             Kur();
@@ -220,6 +220,9 @@ namespace AccessKontrol.Tests
             using (var frm = new FrmPersonelDisVeriAl())
             {
                 GridView g = Gorunum(frm, "grdPersonelListesi");
+                // Kullanıcı kolon seçiciden grup ve departman kolonlarını da listeye alır
+                Alan<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcGrup").Visible = true;
+                Alan<DevExpress.XtraGrid.Columns.GridColumn>(frm, "gcDepartman").Visible = true;
                 Alan<ButtonEdit>(frm, "txtResimKlasorü").Text = resimler;
                 // Excel'den kopyalanmış gibi: görünen sütun sırasıyla sekmeyle ayrılmış bir satır
                 string satir = string.Join("\t", g.VisibleColumns.Skip(3).Select(c =>

@@ -297,7 +297,9 @@ namespace Cihazlar.StandIn
         static void TetikDinle(int port)
         {
             UdpClient udp;
-            try { udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, port)); }
+            // Port yalnız bir sürece ait olsun (mono adres yeniden kullanımını açar; iki süreç aynı portu
+            // paylaşınca tetik ötekine gidebilir). Port doluysa bu süreç canlı tetik almaz.
+            try { udp = new UdpClient(AddressFamily.InterNetwork); udp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false); udp.Client.Bind(new IPEndPoint(IPAddress.Loopback, port)); }
             catch (Exception ex) { Console.Error.WriteLine("Cihazlar tetik portu " + port + " açılamadı: " + ex.Message); return; }
             while (true)
             {

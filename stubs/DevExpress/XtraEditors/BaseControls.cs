@@ -32,6 +32,26 @@ namespace DevExpress.XtraEditors
             }
             return base.ProcessDialogKey(keyData);
         }
+
+        // Mono'nun ShowDialog'u açık formları Enabled=false yapar, yalnız OnFormClosed'da geri açar; Hide() ile biten
+        // dialog (.NET'te ShowDialog'u bitirir) onları kapalı bırakırdı. Gizlenen form onları burada açar.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal && typeof(Form).GetField("disabled_by_showdialog", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) is System.Collections.ArrayList kapatilanlar)
+            {
+                foreach (Form f in kapatilanlar) f.Enabled = true;
+                kapatilanlar.Clear();
+            }
+        }
+
+        // Windows'ta ShowDialog yalnız kendi iş parçacığının pencerelerini kapatır; mono başka bir iş parçacığından
+        // açılan dialogda (ör. cihaz bağlantı formları) bu formu da kapatırdı. Başka iş parçacığından gelen kapatma geri alınır.
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            if (!Enabled && IsHandleCreated && InvokeRequired) BeginInvoke((MethodInvoker)(() => Enabled = true));
+        }
     }
 
     public partial class BaseControl : Control

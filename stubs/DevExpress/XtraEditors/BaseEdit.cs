@@ -20,6 +20,24 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.Degisti += PropertiesDegisti;
             Size = new Size(100, 20);
+            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) b.Parse += BosMetniBosDegerYap; };
+        }
+
+        // Mono formu kapatırken (WM_CLOSE) bütün alt kontrolleri doğrular (.NET yalnız odaktakini) ve Binding'in
+        // biçimlendirme bayrağını yok sayar; boş metin sayı/tarih alanına çevrilemeyince doğrulama, dolayısıyla
+        // kapanma iptal olur. .NET'teki gibi boş metin DBNull yazılır; kullanıcının değiştiremediği salt okunur
+        // editör (ör. kaydeden kullanıcı) doğrulamada kaynağa geri yazmaz.
+        static void BosMetniBosDegerYap(object sender, ConvertEventArgs e)
+        {
+            if (e.Value is string t && t.Length == 0 && e.DesiredType != null && e.DesiredType != typeof(string) && e.DesiredType != typeof(object)) e.Value = DBNull.Value;
+        }
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            var yazmayacaklar = new System.Collections.Generic.List<Binding>();
+            foreach (Binding b in DataBindings)
+                if (properties.ReadOnly && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) { b.DataSourceUpdateMode = DataSourceUpdateMode.Never; yazmayacaklar.Add(b); }
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in yazmayacaklar) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();

@@ -188,6 +188,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GridControl?.GorunenMetin(rowHandle, Columns[fieldName]) ?? Convert.ToString(GetRowCellValue(rowHandle, fieldName));
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => GridControl?.GorunenMetin(rowHandle, column) ?? Convert.ToString(GetRowCellValue(rowHandle, column?.FieldName));
         public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => HucreyeYaz(rowHandle, Columns[fieldName], fieldName, value, true);
@@ -294,7 +295,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public void AddNewRow()
         {
             if (Kaynak == null || !SatiriKaydet()) return;
+            // Mono'nun DataGridView'ü, "yeni satır" yer tutucusu açıkken listeye koddan eklenen satırda
+            // OnUserAddedRow yoluna düşüp NullReferenceException atar: ekleme süresince yer tutucu kapatılır.
+            DataGridView izgara = GridControl?.Izgara;
+            bool yerTutucu = izgara != null && izgara.AllowUserToAddRows;
+            if (yerTutucu) izgara.AllowUserToAddRows = false;
             try { yeniSatir = Kaynak.AddNew(); } catch (Exception) { yeniSatir = null; return; }
+            finally { if (yerTutucu) izgara.AllowUserToAddRows = true; }
             int h = Kaynak.IndexOf(yeniSatir);
             if (h >= 0) { Kaynak.Position = h; GridControl?.GecerliHucreyiAyarla(h, null); }
             SayiDegistiMi();
