@@ -369,8 +369,10 @@ namespace AccessKontrol
             grpKayitBilgileri.Enabled = true;
             grpAltButonlar.Enabled = true;
 
-            // The people, zones and devices are marked before the change handlers below are
-            // attached, so these calls run without them.
+            // The people, zones and devices are marked without the change handlers: a later load
+            // finds them attached, so they are taken off here and attached once below.
+            grdPersonellerIc.CellValueChanged -= grdPersonellerIc_CellValueChanged;
+            BolgeListesi.AfterCheckNode -= BolgeListesi_AfterCheckNode;
             SeciliPersonelleriIsaretle();
             SeciliBolgeleriIsaretle();
             SeciliCihazlariIsaretle();

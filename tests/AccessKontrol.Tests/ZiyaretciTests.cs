@@ -190,6 +190,34 @@ namespace AccessKontrol.Tests
         }
 
         [Fact]
+        public void KartGeriAlinanZiyaretKaydedilinceYetkileriKalir()
+        {
+            Kur();
+            Sql("Insert Into P_Bolgeler (Blg_Adi, Blg_UstBlgId) Values ('Kat', 0)");
+            int id = Ziyaret("Ali", 101, 1, 1);
+            // Ziyaret edilen Ayşe'nin yetkileri (1/1) ziyaretinkinden (1,2/1) başka
+            Sql("Update M_Ziyaretler Set Zyr_PrsIdleri='2' Where Zyr_Id=" + id);
+            Sql("Update M_GecisYetkileri Set Ytk_BlgIdler='1,2', Ytk_Tarih='" + ClsAktif.Simdi.ToString("yyyy-MM-dd HH:mm") + "' Where Ytk_ZyrId=" + id);
+            using (var liste = new FrmZiyaretListesi())
+            using (var d = new Diyaloglar(DialogResult.Yes))
+            {
+                d.Yanitla["FrmZiyaretEkle"] = f =>
+                {
+                    using (new Diyaloglar(DialogResult.Yes))
+                    {
+                        Cagir(f, "btnKartıGeriAl_Click", f, EventArgs.Empty);
+                        Cagir(f, "btnKaydet_Click", f, EventArgs.Empty);
+                    }
+                };
+                AnaPencereOlmadan(() => Cagir(liste, "GrdZiyaretListesiIcDoubleClick", liste, EventArgs.Empty));
+            }
+            Assert.Equal(0, Convert.ToInt32(Deger("Select Krt_ZyrId From P_ZiyaretKartlar Where Krt_UserId=101")));
+            DataRow y = Db.DataAdapter(CommandType.Text, "Select * From M_GecisYetkileri Where Ytk_ZyrId=" + id).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("1,2", y["Ytk_BlgIdler"]);
+            Assert.Equal("1", y["Ytk_ChzIdler"]);
+        }
+
+        [Fact]
         public void IsaretliZiyaretlerKapatilincaKartlarBosalirAncakKapaliZiyaretlerSilinir()
         {
             Kur();
