@@ -78,8 +78,9 @@ namespace AccessKontrol
             if (!ClsGuvenlikKontrol.Silme("FrmBolgeEkle", true, ClsAktif.KullaniciID, BolgeId, BolgeAdi + " Adlı Bölgenin Silinmesi İşlemi", BolgeAdi, true)) return;
             if (ClsUyari.Soru(BolgeAdi + " Adlı Bölgeyi Silmek İstediğinize Eminmisiniz?\nNOT: Bölgedeki Cihazlar Boşa Çıkarılacaktır.", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                oFactory.ExecuteNonQuery(CommandType.Text, "Update M_Cihazlar Set Chz_BlgId=Null Where Chz_BlgId=" + BolgeId);
-                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From P_Bolgeler Where Blg_Id=" + BolgeId);
+                DBHelper.Parameters Bolge = new DBHelper.Parameters { ParamName = "@Blg_Id", ParamValue = BolgeId };
+                oFactory.ExecuteNonQuery(CommandType.Text, "Update M_Cihazlar Set Chz_BlgId=Null Where Chz_BlgId=@Blg_Id", Bolge);
+                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From P_Bolgeler Where Blg_Id=@Blg_Id", Bolge);
                 BolgeleriYukle();
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -54,7 +55,8 @@ namespace AccessKontrol
             grdGrupListesiIc.FocusedRowHandle = grdGrupListesiIc.FocusedRowHandle + 1;
             grdGrupListesiIc.FocusedRowHandle = grdGrupListesiIc.FocusedRowHandle - 1;
 
-            string strSilinecekler = "";
+            // Silinecek grupların id'leri, in(...) içinde birer parametre olarak.
+            List<DBHelper.Parameters> Silinecekler = new List<DBHelper.Parameters>();
             int Adet = 0;
             for (int i = 0; i < grdGrupListesiIc.RowCount; i++)
             {
@@ -63,7 +65,7 @@ namespace AccessKontrol
                 int GrupId = Convert.ToInt32(grdGrupListesiIc.GetRowCellValue(i, "Grp_Id"));
                 if (ClsGuvenlikKontrol.Silme("FrmGrupListesi", false, ClsAktif.KullaniciID, GrupId, GrupAdi + " Adlı Personel Grubunun Silinmesi İşlemi", GrupAdi, true))
                 {
-                    strSilinecekler += GrupId + ",";
+                    Silinecekler.Add(new DBHelper.Parameters { ParamName = "@Grp" + Adet, ParamValue = GrupId });
                     Adet += 1;
                 }
                 else
@@ -75,11 +77,11 @@ namespace AccessKontrol
                 ClsUyari.Dur("Silme İşlemi Yapabilmek İçin En Az 1 Grup Seçmeniz Gerekmektedir.\nNOT: Seçim İşlemi Listenin En Solundaki Seçim Kutucuğundan Yapabilirsiniz.");
                 return;
             }
-            strSilinecekler = strSilinecekler.Substring(0, strSilinecekler.Length - 1);
+            string strSilinecekler = string.Join(",", Silinecekler.ConvertAll(p => p.ParamName));
             if (ClsUyari.Soru(Adet + " Adet Personel Grubunu Silmek Üzeresiniz.\nÖNEMLİ NOT: Bu Silme İşlemi Geri Alınamaz\nSilmek İstediğinize Eminmisiniz?", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From P_Gruplar Where Grp_Id in(" + strSilinecekler + ")");
-                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From M_GecisYetkileri Where Ytk_GrpId in(" + strSilinecekler + ")");
+                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From P_Gruplar Where Grp_Id in(" + strSilinecekler + ")", Silinecekler.ToArray());
+                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From M_GecisYetkileri Where Ytk_GrpId in(" + strSilinecekler + ")", Silinecekler.ToArray());
                 GrupListesiniYukle();
             }
         }

@@ -122,7 +122,6 @@ namespace AccessKontrol
             // cbGrupListesi
             // 
             this.cbGrupListesi.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbGrupListesi.EditValue = "< Grup Seçilmedi >";
             this.cbGrupListesi.Location = new System.Drawing.Point(7, 24);
             this.cbGrupListesi.Name = "cbGrupListesi";
             this.cbGrupListesi.Properties.AutoHeight = false;

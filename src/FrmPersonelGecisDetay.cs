@@ -26,7 +26,7 @@ namespace AccessKontrol
         {
             long GecisId;
             if (!long.TryParse(_GecisId, out GecisId)) return;
-            DataTable Dt = oFactory.DataAdapter(CommandType.Text, "Select * From S_GecisDetay Where Gcs_Id=" + GecisId).Tables[0];
+            DataTable Dt = oFactory.DataAdapter(CommandType.Text, "Select * From S_GecisDetay Where Gcs_Id=@Gcs_Id", new DBHelper.Parameters { ParamName = "@Gcs_Id", ParamValue = GecisId }).Tables[0];
             if (Dt.Rows.Count == 0) return;
             Dt.Columns.Add("Gcs_SonucAciklamasi", typeof(string));
             FrmOtomatikMail.SonucAciklamalariDuzenle(Dt);

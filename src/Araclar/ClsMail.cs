@@ -77,7 +77,8 @@ namespace Araclar
 
         DataRow KullaniciyiGetir(int _PrsId)
         {
-            DataTable Dt = new DBHelper().DataAdapter(CommandType.Text, "Select Prs_Ad, Prs_Soyad, Prs_Email, Prs_KullaniciAdi, Prs_KullaniciSifresi From M_Personeller Where Prs_Id=" + _PrsId).Tables[0];
+            DataTable Dt = new DBHelper().DataAdapter(CommandType.Text, "Select Prs_Ad, Prs_Soyad, Prs_Email, Prs_KullaniciAdi, Prs_KullaniciSifresi From M_Personeller Where Prs_Id=@Prs_Id",
+                new DBHelper.Parameters { ParamName = "@Prs_Id", ParamValue = _PrsId }).Tables[0];
             return Dt.Rows.Count == 0 || string.IsNullOrEmpty(Convert.ToString(Dt.Rows[0]["Prs_Email"])) ? null : Dt.Rows[0];
         }
 

@@ -80,6 +80,17 @@ namespace AccessKontrol.Tests
                 Assert.Equal("3,2", secici.SeciliBolgeler);
                 Assert.Equal("Kat 1,Depo", secici.SeciliBolgeAdlari);
             }
+
+            // Silinen bölgenin cihazı boşa çıkar.
+            using (new Diyaloglar(DialogResult.Yes))
+            using (var frm = new FrmBolgeleriAyarla())
+            {
+                var agac = Alan<TreeList>(frm, "BolgeListesi");
+                agac.FocusedNode = agac.FindNodeByFieldValue("Blg_Adi", "Kat 1");
+                Cagir(frm, "btnSil_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(DBNull.Value, Db.ExecuteScalar(CommandType.Text, "Select Chz_BlgId From M_Cihazlar Where Chz_Adi='Turnike'"));
+            Assert.Equal(2, Convert.ToInt32(Db.ExecuteScalar(CommandType.Text, "Select Count(*) From P_Bolgeler")));
         }
     }
 }

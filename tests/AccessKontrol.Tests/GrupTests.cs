@@ -74,15 +74,22 @@ namespace AccessKontrol.Tests
                     {
                         d2.Yanitla["FrmGruptanAl"] = g =>
                         {
-                            Alan<GridLookUpEdit>(g, "cbGrupListesi").EditValue = 1;
-                            using (new Diyaloglar(DialogResult.Yes))
+                            using (var d3 = new Diyaloglar(DialogResult.Yes))
+                            {
+                                // Grup seçilmeden: formun uyarısı, grubun yetkisi silinmez
                                 Cagir(g, "btnYetkileriAl_Click", null, EventArgs.Empty);
+                                Assert.Single(d3.Metinler);
+                                Assert.Equal(1, Sayi("Select Count(*) From M_GecisYetkileri Where Ytk_GrpId=2"));
+                                Alan<GridLookUpEdit>(g, "cbGrupListesi").EditValue = 1;
+                                Cagir(g, "btnYetkileriAl_Click", null, EventArgs.Empty);
+                            }
                         };
                         Cagir(f, "btnGruptanAl_Click", null, EventArgs.Empty);
                         yetkiSatiri = Alan<GridView>(f, "grdGecisYetkileriIc").RowCount;
                         f.Close();
                     }
                 };
+                Db.ExecuteNonQuery(CommandType.Text, "Insert Into M_GecisYetkileri (Ytk_GrpId, Ytk_PrsId, Ytk_Tarih, Ytk_BlgIdler) Values (2, 0, @t, '9')", new[] { P("@t", DateTime.Today) });
                 v.FocusedRowHandle = satir;
                 Cagir(liste, "grdGrupListesiIc_DoubleClick", null, EventArgs.Empty);
                 Assert.Equal(1, yetkiSatiri);
