@@ -142,9 +142,12 @@ namespace AccessKontrol
 
         #region Cihaz Bilgileri
         /// <summary>
-        /// CihazSayisalBilgileriAl listesini sırasına göre okur: 0-9 sayaçlar (panelde yukarıdan
-        /// aşağıya), 11 seri no, 12 yazılım, 13 dil, 14 kilit süresi, 15 saat, 18 uyarı sesi,
-        /// 19 ses yüksekliği, 20 gateway, 21 alt ağ maskesi. IP, ID ve MAC kayıtlı değerlerinde kalır.
+        /// CihazSayisalBilgileriAl listesini ailenin sırasıyla okur. Sayaçlar, seri no ve yazılım
+        /// ClsCihazDll.4.cs'teki açıklamalara göre; ZK ve ZK 1.0.7.9 v1'de 13 dil, 14 kilit süresi,
+        /// 15 saat, 18 uyarı sesi, 19 ses yüksekliği, 20 gateway, 21 alt ağ maskesi (FrmCihazAyarSetle
+        /// gibi). ZK 1.0.7.9'da terminalin parametre dizisi (ilki kullanıcı sayısı) başa geldiğinden
+        /// sonraki değerler dizinin sonundan sayılır. Değeri olmayan alan olduğu gibi kalır; IP, ID
+        /// ve MAC kayıtlı değerlerinde kalır.
         /// </summary>
         void CihazBilgileriniAl()
         {
@@ -161,19 +164,20 @@ namespace AccessKontrol
                 ClsUyari.Dur("Cihaz Bilgileri Alınamadı.");
                 return;
             }
-            TextEdit[] Sayaclar = { txtKullaniciSayisi, txtAdminSayisi, txtYuzAdedi, txtParmakAdedi, txtKartAdedi, txtSifreAdedi, txtAyarAdediOkunmamis, txtAyarAdediOkunmus, txtGecisAdediOkunmamis, txtGecisAdediOkunmus };
-            for (int i = 0; i < Sayaclar.Length; i++) Sayaclar[i].Text = Liste[i];
-            txtCihazSeriNo.Text = Liste[11];
-            txtCihazYazilimi.Text = Liste[12];
-            txtAktifDilNo.Text = Liste[13];
-            txtCihazSaati.Text = Liste[15];
-            txtGateway.Text = Liste[20];
-            txtAltAgMaskesi.Text = Liste[21];
+            TextEdit[] Alanlar = { txtKullaniciSayisi, txtAdminSayisi, txtYuzAdedi, txtParmakAdedi, txtKartAdedi, txtSifreAdedi, txtAyarAdediOkunmamis, txtAyarAdediOkunmus,
+                txtGecisAdediOkunmamis, txtGecisAdediOkunmus, txtCihazSeriNo, txtCihazYazilimi, txtAktifDilNo, txtCihazSaati, txtGateway, txtAltAgMaskesi };
+            // Alanların (ardından kilit süresi, uyarı sesi, ses yüksekliği) listedeki sırası; -1 değeri yok.
+            string Aile = Convert.ToString(DtCihaz.Rows[0]["Chz_DllGrup"]);
+            int n = Liste.Count - 13;
+            int[] Sira = Aile == "ZK 1.0.7.9" ? new[] { 0, -1, -1, -1, -1, -1, -1, -1, -1, -1, n + 1, n + 2, -1, n + 6, n + 11, n + 12, -1, n + 9, n + 10 }
+                : Aile == "ZK 1.0.7.9 v1" ? new[] { 0, -1, 6, 2, 3, 4, -1, -1, -1, 8, 11, -1, 13, 15, 20, 21, 14, 18, 19 }
+                : new[] { 0, -1, -1, 2, 4, 5, -1, -1, -1, 6, 11, 12, 13, 15, 20, 21, 14, 18, 19 };
+            for (int i = 0; i < Alanlar.Length; i++) if (Sira[i] >= 0) Alanlar[i].Text = Liste[Sira[i]];
             // Sayı olmayan ("Alınamadı") değerler editörü değiştirmez.
             int Sayi;
-            if (int.TryParse(Liste[14], out Sayi)) txtKilitSuresi.Value = Sayi;
-            if (int.TryParse(Liste[18], out Sayi)) txtSesAcikmi.EditValue = Sayi;
-            if (int.TryParse(Liste[19], out Sayi)) txtSesYuksekligi.Value = Sayi;
+            if (Sira[16] >= 0 && int.TryParse(Liste[Sira[16]], out Sayi)) txtKilitSuresi.Value = Sayi;
+            if (int.TryParse(Liste[Sira[17]], out Sayi)) txtSesAcikmi.EditValue = Sayi;
+            if (int.TryParse(Liste[Sira[18]], out Sayi)) txtSesYuksekligi.Value = Sayi;
         }
 
         private void btnSaatiGetir_Click(object sender, EventArgs e)

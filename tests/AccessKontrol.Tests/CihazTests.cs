@@ -74,7 +74,13 @@ namespace AccessKontrol.Tests
         {
             CihazIslemTests.Kur();
             int chz = CihazIslemTests.CihazEkle("ZK Yuz", 4370);
-            CihazIslemTests.Terminal(4370, t => { t.SaatFarkiSaniye = 7200; t.Kullanicilar["5"] = new Kullanici { Kart = "55", Sifre = "1" }; });
+            CihazIslemTests.Terminal(4370, t =>
+            {
+                t.SaatFarkiSaniye = 7200;
+                t.Kullanicilar["5"] = new Kullanici { Kart = "55", Sifre = "1" };
+                t.Kullanicilar["6"] = new Kullanici { Parmaklar = { [0] = "a", [1] = "b" } };
+                for (int i = 0; i < 3; i++) t.Gecisler.Add(new Gecis { KullaniciNo = "6", Zaman = "2026-12-15 09:00:0" + i });
+            });
             using (var d = new Diyaloglar(DialogResult.Yes))
             {
                 var kart = new FrmCihazAyar(chz);
@@ -84,14 +90,32 @@ namespace AccessKontrol.Tests
                 Cagir(kart, "btnSaatiGetir_Click", null, EventArgs.Empty);
                 Assert.Contains(DateTime.Now.AddHours(2).ToString("HH:"), Alan<TextEdit>(kart, "txtCihazSaati").Text);
                 Cagir(kart, "btnBilgileriYenile_Click", null, EventArgs.Empty);
-                Assert.Equal("1", Alan<TextEdit>(kart, "txtKullaniciSayisi").Text);
-                Assert.Equal("1", Alan<TextEdit>(kart, "txtKartAdedi").Text);
+                // Her sayı kendi alanında; değeri olmayan (yönetici, yüz) alan boş kalır
+                Assert.Equal(new[] { "2", "", "", "2", "1", "1", "", "3" }, new[] { "txtKullaniciSayisi", "txtAdminSayisi", "txtYuzAdedi", "txtParmakAdedi",
+                    "txtKartAdedi", "txtSifreAdedi", "txtGecisAdediOkunmamis", "txtGecisAdediOkunmus" }.Select(a => Alan<TextEdit>(kart, a).Text));
                 Cagir(kart, "btnSaatiGuncelle_Click", null, EventArgs.Empty);
                 Assert.InRange(CihazIslemTests.Oku(4370, t => Math.Abs(t.SaatFarkiSaniye)), 0, 5);
                 Cagir(kart, "btnCihaziSil_Click", null, EventArgs.Empty);
                 kart.Dispose();
             }
             Assert.Equal(0, Convert.ToInt32(Deger("Select Count(*) From M_Cihazlar")));
+        }
+
+        // ZK 1.0.7.9: terminalin parametre dizisinden yalnız kullanıcı sayısı; sonraki değerler dizinin sonundan sayılır.
+        [Fact]
+        public void Zk1079KartiBilgileriDizidenSonraSayar()
+        {
+            CihazIslemTests.Kur();
+            int chz = CihazIslemTests.CihazEkle("ZK 1.0.7.9", 5005);
+            CihazIslemTests.Terminal(5005, t => t.Kullanicilar["5"] = new Kullanici { Kart = "55" });
+            using (new Diyaloglar(DialogResult.Yes))
+            using (var kart = new FrmCihazAyar(chz))
+            {
+                kart.Show();
+                Cagir(kart, "btnBilgileriYenile_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "1", "", "", "ZDC2911-STANDIN", "255.255.255.0" }, new[] { "txtKullaniciSayisi", "txtAdminSayisi", "txtKartAdedi",
+                    "txtCihazYazilimi", "txtAltAgMaskesi" }.Select(a => Alan<TextEdit>(kart, a).Text));
+            }
         }
 
         [Theory]
