@@ -129,6 +129,21 @@ namespace AccessKontrol.Tests
         }
 
         [Fact]
+        public void YalnizYetkiDegisikligiKaydetDugmesiyleKaydedilir()
+        {
+            Kur();
+            Sql("Insert Into M_GecisYetkileri (Ytk_PrsId, Ytk_BlgIdler, Ytk_ChzIdler, Ytk_Yuz, Ytk_Parmak, Ytk_Kart, Ytk_Sifre, Ytk_Saatler) Values (2, '1', '1', 0,0,0,0, '{00:00-23:59/1000}')");
+            using (var d = new Diyaloglar(DialogResult.Yes))
+            using (var kart = new FrmPersonelKart(2))
+            {
+                kart.Show();
+                Gorunum(kart, "grdGecisYetkileri").SetRowCellValue(0, "Ytk_Yuz", 1);
+                Cagir(kart, "btnKaydet_Click", kart, EventArgs.Empty);
+                Assert.Equal(1, Convert.ToInt32(Deger("Select Ytk_Yuz From M_GecisYetkileri Where Ytk_PrsId=2")));
+            }
+        }
+
+        [Fact]
         public void KartYetkileriBaskaPersoneldenAlirSirketEklerVeSilinir()
         {
             Kur();
@@ -233,6 +248,10 @@ namespace AccessKontrol.Tests
                 Cagir(frm, "btnYapistir_Click", frm, EventArgs.Empty);
                 Assert.True(g.RowCount == 1, Clipboard.GetText() + "|" + string.Join("|", d.Metinler));
                 Assert.Equal(1, Convert.ToInt32(g.GetRowCellValue(0, "Per_KayitDurum")));
+                // Önizleme her satırını (yeni satır yeri dahil) resim sütunuyla çizebilir
+                var izgara = Alan<DevExpress.XtraGrid.GridControl>(frm, "grdPersonelListesi").Controls.OfType<DataGridView>().Single();
+                int resim = izgara.Columns.Cast<DataGridViewColumn>().Single(c => c is DataGridViewImageColumn).Index;
+                Assert.All(izgara.Rows.Cast<DataGridViewRow>(), r => Assert.IsAssignableFrom<System.Drawing.Image>(r.Cells[resim].FormattedValue));
                 Cagir(frm, "btnKaydet_Click", frm, EventArgs.Empty);
             }
             DataRow r = Db.DataAdapter(CommandType.Text, "Select * From M_Personeller Where Prs_Ad='Zeki'").Tables[0].Rows[0];

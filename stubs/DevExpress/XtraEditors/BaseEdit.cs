@@ -14,13 +14,20 @@ namespace DevExpress.XtraEditors
         RepositoryItem properties;
         object editValue;
         protected bool IcGuncelleme;
+        // Bağlantı (Binding) değeri editöre itiyor: Format olayı itişin hemen öncesinde gelir.
+        bool baglantiItiyor;
 
         public BaseEdit()
         {
             properties = CreateRepositoryItem();
             properties.Degisti += PropertiesDegisti;
             Size = new Size(100, 20);
-            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b) b.Parse += BosMetniBosDegerYap; };
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b)) return;
+                b.Parse += BosMetniBosDegerYap;
+                b.Format += (o, a) => baglantiItiyor = true;
+            };
         }
 
         // Mono formu kapatırken (WM_CLOSE) bütün alt kontrolleri doğrular (.NET yalnız odaktakini) ve Binding'in
@@ -69,11 +76,25 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
+                bool itilen = baglantiItiyor;
+                baglantiItiyor = false;
                 if (Equals(editValue, value) && (editValue == null || value == null || editValue.GetType() == value.GetType())) return;
                 if (!properties.EditValueChangingAt(this, editValue, value)) return;
                 editValue = value;
                 OnEditValueChanged();
+                if (!itilen && !IcGuncelleme) KaynagaYaz();
             }
+        }
+
+        // .NET'te BindingSource.EndEdit bağlı kontrollerin değerini kaynağa çeker; Mono'nun CurrencyManager'ı
+        // çekmez. Kodla verilen değer (metin, EditValue) bu yüzden hemen kaynağa yazılır; kullanıcının yazdığı
+        // doğrulamada yazılır, bağlantının kendi itişi geri yazılmaz. Çevrilemeyen değer doğrulamaya kalır.
+        void KaynagaYaz()
+        {
+            foreach (Binding b in DataBindings)
+                if (b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
+                    try { b.WriteValue(); }
+                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is NotSupportedException) { }
         }
 
         public event EventHandler EditValueChanged

@@ -262,14 +262,15 @@ namespace DevExpress.XtraGrid
         void Izgara_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || Gorunum == null || !(Izgara.Columns[e.ColumnIndex].Tag is GridColumn gc)) return;
-            if (e.RowIndex >= Gorunum.RowCount) return;
-            var ri = Editor(e.RowIndex, gc);
+            // Resmi olmayan hücre (yeni satır yeri dahil) boş çizilir.
             if (Izgara.Columns[e.ColumnIndex] is DataGridViewImageColumn)
             {
                 e.Value = ResimAl(e.Value) ?? bosResim;
                 e.FormattingApplied = true;
                 return;
             }
+            if (e.RowIndex >= Gorunum.RowCount) return;
+            var ri = Editor(e.RowIndex, gc);
             e.Value = DegerMetni(ri, gc, e.Value);
             e.FormattingApplied = true;
             if (mainView is GridView gv) KosulluBicim(gv, gc, e);
