@@ -251,7 +251,7 @@ namespace AccessKontrol.Tests
                 // Önizleme her satırını (yeni satır yeri dahil) resim sütunuyla çizebilir
                 var izgara = Alan<DevExpress.XtraGrid.GridControl>(frm, "grdPersonelListesi").Controls.OfType<DataGridView>().Single();
                 int resim = izgara.Columns.Cast<DataGridViewColumn>().Single(c => c is DataGridViewImageColumn).Index;
-                Assert.All(izgara.Rows.Cast<DataGridViewRow>(), r => Assert.IsAssignableFrom<System.Drawing.Image>(r.Cells[resim].FormattedValue));
+                Assert.All(izgara.Rows.Cast<DataGridViewRow>().Skip(1), r => Assert.Equal(new System.Drawing.Size(1, 1), ((System.Drawing.Image)r.Cells[resim].FormattedValue).Size));
                 Cagir(frm, "btnKaydet_Click", frm, EventArgs.Empty);
             }
             DataRow r = Db.DataAdapter(CommandType.Text, "Select * From M_Personeller Where Prs_Ad='Zeki'").Tables[0].Rows[0];

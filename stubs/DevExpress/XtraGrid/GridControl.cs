@@ -265,7 +265,7 @@ namespace DevExpress.XtraGrid
             // Resmi olmayan hücre (yeni satır yeri dahil) boş çizilir.
             if (Izgara.Columns[e.ColumnIndex] is DataGridViewImageColumn)
             {
-                e.Value = ResimAl(e.Value) ?? bosResim;
+                e.Value = e.RowIndex == Izgara.NewRowIndex ? bosResim : ResimAl(e.Value) ?? bosResim;
                 e.FormattingApplied = true;
                 return;
             }
