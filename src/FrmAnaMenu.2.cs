@@ -627,7 +627,7 @@ namespace AccessKontrol
                         CihazYardim.DtCihazListesi.Rows[i]["Chz_DllGrup"].ToString() == "ZK Renksiz")
                     {
                         Thread CihazThread = new Thread(new ParameterizedThreadStart(ZkCihazaBaglan));
-                        // Background threads do not keep the process alive after the form closes.
+                        // Background threads do not keep the process alive while they connect.
                         CihazThread.IsBackground = true;
                         CihazThread.Start(CihazYardim.DtCihazListesi.Rows[i]["Chz_Id"]);
                     }

@@ -49,8 +49,8 @@ namespace AccessKontrol
                     string _CihazDll = Convert.ToString(grdCihazListesiIc.GetFocusedRowCellValue("Chz_DllGrup"));
                     if (_CihazDll == "ZK Yuz" || _CihazDll == "ZK Renkli" || _CihazDll == "ZK Renksiz")
                     {
-                        // ZK devices connect on a background thread that owns the device form, so
-                        // the UI thread is not blocked during the connection attempt.
+                        // ZK devices connect on a background thread, so the UI thread is not
+                        // blocked during the connection attempt.
                         Thread iThreadZkKendindenBaglan = new Thread(ZkCihazaBaglan);
                         iThreadZkKendindenBaglan.IsBackground = true;
                         iThreadZkKendindenBaglan.Start(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id"));
@@ -200,11 +200,13 @@ namespace AccessKontrol
                     {
                         FrmZkOnline pCihazBilgileri = (FrmZkOnline)fc[i];
                         pCihazBilgileri.KendiniKapat();
+                        i--;
                     }
                     else if (fc[i] is FrmRLYeniOnline)
                     {
                         FrmRLYeniOnline pCihazBilgileri = (FrmRLYeniOnline)fc[i];
                         pCihazBilgileri.KendiniKapat();
+                        i--;
                     }
                     else if (fc[i] is FrmYCOnline)
                     {
@@ -237,28 +239,36 @@ namespace AccessKontrol
         }
 
         /// <summary>
-        /// Runs on a worker thread. ShowDialog gives the form its own message loop there, so the
-        /// thread lives as long as the form, and IsBackground lets the process exit while it is
-        /// open.
+        /// Runs on a worker thread. The form is created and shown on the UI thread through
+        /// Invoke, as the MF 840 and SC805 forms are; only the connecting runs on this thread, and
+        /// IsBackground lets the process exit while it waits on the device.
         /// </summary>
         public void RlCihazaBaglan(object GelenCihazId)
         {
-            FrmRLYeniOnline FormRl2002 = new FrmRLYeniOnline(Convert.ToInt32(GelenCihazId), 0);
-            FormRl2002.AnaMenu = this;
+            FrmRLYeniOnline FormRl2002 = null;
+            Invoke(new MethodInvoker(delegate
+            {
+                FormRl2002 = new FrmRLYeniOnline(Convert.ToInt32(GelenCihazId), 0);
+                FormRl2002.AnaMenu = this;
+                FormRl2002.Show();
+            }));
             FormRl2002.CihazaBaglan();
-            FormRl2002.ShowDialog();
         }
 
         /// <summary>
-        /// Same pattern as RlCihazaBaglan: connect first, then keep the form alive on this worker
-        /// thread with ShowDialog.
+        /// Same pattern as RlCihazaBaglan: the form is shown on the UI thread, then this worker
+        /// thread connects.
         /// </summary>
         public void ZkCihazaBaglan(object GelenCihazId)
         {
-            FrmZkOnline ZkForm = new FrmZkOnline(Convert.ToInt32(GelenCihazId));
-            ZkForm.AnaMenu = this;
+            FrmZkOnline ZkForm = null;
+            Invoke(new MethodInvoker(delegate
+            {
+                ZkForm = new FrmZkOnline(Convert.ToInt32(GelenCihazId));
+                ZkForm.AnaMenu = this;
+                ZkForm.Show();
+            }));
             ZkForm.OnlineBaglantiKur();
-            ZkForm.ShowDialog();
         }
         public void MF850CihazaBaglan(object GelenCihazId)
         {

@@ -509,7 +509,7 @@ namespace AccessKontrol
             BaglantiDurumu = false;
             Tmr_OnlineKontrol.Stop();
             KapiHareketiVar(CihazSiraNo.ToString() + ",0," + Convert.ToString(Convert.ToInt32(TetikSuresi) * 1000));
-            HSeriesSampleCSharp.SyFunctions.CmdEndDetectionNewDailyEntryRecord(); //stop reading records
+            if (listener != null) { listener.CloseListen(); listener = null; }
             base.Dispose();
         }
 

@@ -381,7 +381,7 @@ namespace AccessKontrol
             // Sends the closed status, then the closed status with the trigger time in ms, before
             // ending detection and disposing. Example: TetikSuresi 3 gives "row,0,3000".
             BaglantiDurumu = false;
-            Tmr_OnlineKontrol.Stop();
+            Tmr_OnlineKontrol2.Stop();
             KapiHareketiVar(CihazSiraNo.ToString() + ",0," + Convert.ToString(Convert.ToInt32(TetikSuresi) * 1000));
             HSeriesSampleCSharp.SyFunctions.CmdEndDetectionNewDailyEntryRecord();
             Dispose();

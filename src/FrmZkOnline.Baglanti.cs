@@ -9,8 +9,8 @@ namespace AccessKontrol
         #region Bağlantı
         /// <summary>
         /// Cihazın bilgilerini M_Cihazlar'dan okur, ZK cihazına Chz_Port üzerinden TCP ile bağlanır
-        /// ve geçiş olayını ZK_OnlineGecisTetigi'ne bağlar. İşçi iş parçacığında çalışır, ardından
-        /// aynı iş parçacığında ShowDialog gelir; sonuç BaglantiDurumu ile ana menüye bildirilir.
+        /// ve geçiş olayını ZK_OnlineGecisTetigi'ne bağlar. Form arayüz iş parçacığında açıldıktan sonra
+        /// işçi iş parçacığında çalışır; sonuç BaglantiDurumu ile ana menüye bildirilir.
         /// </summary>
         public void OnlineBaglantiKur()
         {

@@ -44,9 +44,9 @@ namespace AccessKontrol.Tests
             return kosul();
         }
 
-        // Geçici çalışma dizini (Cihazlar.json), veritabanı, yönetici, bölge 1, 127.0.0.1'de bir terminal,
-        // bugün için kartla geçiş yetkisi olan Ali (kart 1001) ve yetkisi olmayan Veli (kart 1002).
-        static FrmAnaMenu Kur(Diyaloglar d, string aile, int port, int otomatik = 0)
+        // Geçici çalışma dizini (Cihazlar.json), veritabanı, yönetici, bölge 1, 127.0.0.1'de (aile, port) çiftleri
+        // kadar terminal (makine no 7, 8, ...), bugün 1. cihazda kartla geçiş yetkisi olan Ali (kart 1001) ve yetkisi olmayan Veli (kart 1002).
+        static FrmAnaMenu Kur(Diyaloglar d, int otomatik, params object[] cihazlar)
         {
             // Önceki testten açık kalmış online formlar kapatılır.
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Name.EndsWith("Online")).ToList())
@@ -61,25 +61,30 @@ namespace AccessKontrol.Tests
             ClsAktif.KullaniciGirisYapti(1, "Yonetici");
             ClsAktif.ProgramModu = "SERVER";
             Sql("Insert Into P_Bolgeler (Blg_Adi, Blg_UstBlgId, Blg_Kapasite, Blg_Anti) Values ('Bina', 0, 10, 0)");
-            Sql("Insert Into M_Cihazlar (Chz_Adi, Chz_Model, Chz_DllGrup, Chz_IP, Chz_Port, Chz_OPort, Chz_BaglantiTipi, Chz_BaglantiSifresi, Chz_CihazID, Chz_ComPort, Chz_Baudrate, Chz_Durum, Chz_Islev, Chz_BlgId, Chz_SiraNo, Chz_OtomatikBaglan, Chz_Tetikle, Chz_TetikSuresi) Values (@a, @g, @g, '127.0.0.1', @p, @p, @b, '0', 7, 7, '38400', 'AKTİF', 1, 1, 1, @o, 1, 3)",
-                P("@o", otomatik),
-                P("@a", aile + " kapı"), P("@g", aile), P("@p", port), P("@b", "Network (TCP/IP)"));
+            string aile = (string)cihazlar[0];
+            for (int c = 0; c < cihazlar.Length; c += 2)
+            {
+                Sql("Insert Into M_Cihazlar (Chz_Adi, Chz_Model, Chz_DllGrup, Chz_IP, Chz_Port, Chz_OPort, Chz_BaglantiTipi, Chz_BaglantiSifresi, Chz_CihazID, Chz_ComPort, Chz_Baudrate, Chz_Durum, Chz_Islev, Chz_BlgId, Chz_SiraNo, Chz_OtomatikBaglan, Chz_Tetikle, Chz_TetikSuresi) Values (@a, @g, @g, '127.0.0.1', @p, @p, @b, '0', @n, 7, '38400', 'AKTİF', 1, 1, @s, @o, 1, 3)",
+                    P("@o", otomatik), P("@n", 7 + c / 2), P("@s", 1 + c / 2),
+                    P("@a", cihazlar[c] + " kapı"), P("@g", cihazlar[c]), P("@p", cihazlar[c + 1]), P("@b", "Network (TCP/IP)"));
+                // Terminal (cihaz.py ekle/kullanici gibi): canlı geçişler bu cihazın dinleme portuna gider.
+                int port = (int)cihazlar[c + 1];
+                string adres = Depo.TcpAdres("127.0.0.1", port);
+                Depo.Baglan(adres, null, 7 + c / 2, "");
+                Depo.Yaz(adres, t =>
+                {
+                    t.CanliPort = port;
+                    t.Kullanicilar["11"] = new Kullanici { Ad = "Ali", Kart = "1001" };
+                    t.Kullanicilar["12"] = new Kullanici { Ad = "Veli", Kart = "1002" };
+                    return true;
+                });
+            }
             foreach (var k in new[] { new { No = 11, Ad = "Ali", Kart = "1001" }, new { No = 12, Ad = "Veli", Kart = "1002" } })
                 Sql("Insert Into M_Personeller (Prs_Tip, Prs_UserId, Prs_Ad, Prs_Soyad, Prs_KartNo, Prs_Durum, Prs_GrupYetkisi, Prs_KendiYetkisi, Prs_BlgId, Prs_DllGrup) Values (1, @u, @a, 'Test', @k, 'AKTİF', 0, 0, -1, @g)",
                     P("@u", k.No), P("@a", k.Ad), P("@k", k.Kart), P("@g", aile));
             // Kişisel günlük yetki satırı (FrmPersonelKart'ın yazdığı biçim): bölge 1, cihaz 1, kart, gün boyu.
             Sql("Insert Into M_GecisYetkileri (Ytk_GrpId, Ytk_PrsId, Ytk_Tarih, Ytk_BlgIdler, Ytk_ChzIdler, Ytk_Kart, Ytk_Parmak, Ytk_Yuz, Ytk_Sifre, Ytk_Saatler) Values (0, @p, @t, '1', '1', 1, 1, 1, 1, '{00:00-23:59/99}')",
                 P("@p", Sayi("Select Prs_Id From M_Personeller Where Prs_UserId=11")), P("@t", DateTime.Today));
-            // Terminal (cihaz.py ekle/kullanici gibi): canlı geçişler bu cihazın dinleme portuna gider.
-            string adres = Depo.TcpAdres("127.0.0.1", port);
-            Depo.Baglan(adres, null, 7, "");
-            Depo.Yaz(adres, t =>
-            {
-                t.CanliPort = port;
-                t.Kullanicilar["11"] = new Kullanici { Ad = "Ali", Kart = "1001" };
-                t.Kullanicilar["12"] = new Kullanici { Ad = "Veli", Kart = "1002" };
-                return true;
-            });
             var ana = new FrmAnaMenu();
             // Lisans yok: açılıştaki lisans penceresi kapatılır (program demo sürer).
             d.Yanitla["FrmLisans"] = f => f.Close();
@@ -106,7 +111,7 @@ namespace AccessKontrol.Tests
         public void KartOkutulunca_FormKararVerir_GecisKaydedilir(string aile, int port, int retNedeni)
         {
             using (var d = new Diyaloglar(DialogResult.OK))
-            using (FrmAnaMenu ana = Kur(d, aile, port))
+            using (FrmAnaMenu ana = Kur(d, 0, aile, port))
             {
                 var v = Alan<GridView>(ana, "grdCihazListesiIc");
                 v.FocusedRowHandle = 0;
@@ -136,7 +141,7 @@ namespace AccessKontrol.Tests
         public void OtomatikBaglanir_ManuelTetikSunucudaVeTalimatlaAcar()
         {
             using (var d = new Diyaloglar(DialogResult.Yes))
-            using (FrmAnaMenu ana = Kur(d, "ZK Yuz", 4370, 1))
+            using (FrmAnaMenu ana = Kur(d, 1, "ZK Yuz", 4370))
             {
                 Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "1", 8000), "otomatik bağlanmadı");
                 string adres = Depo.TcpAdres("127.0.0.1", 4370);
@@ -165,6 +170,48 @@ namespace AccessKontrol.Tests
                 }
                 Cagir(ana, "btnTumBaglantiKapat_ItemClick", null, null);
                 Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "0"), "bağlantı kapanmadı");
+            }
+        }
+
+        // İş 17-19: açılışta her aile bağlanır; ZK ve ZK 1.0.7.9 açıkken canlı liste yazdırılır (önizleme açılıp
+        // kapanır); tek tek kapatılan ZK 1.0.7.9'un dinleyicisi kalmaz, SC805 ve ZK geçişleri yazılmaya devam eder;
+        // yeniden açılınca ZK 1.0.7.9 ile ZK formları başka formların önüne düşer ve "tümünü kapat" hepsini kapatır.
+        [Fact]
+        public void TumAileler_YazdirilirTekTekVeTopluKapanir()
+        {
+            using (var d = new Diyaloglar(DialogResult.OK))
+            using (FrmAnaMenu ana = Kur(d, 1, "MF 840", 5020, "ZK Yuz", 4370, "ZK Yuz", 4371, "ZK 1.0.7.9", 5005, "SC805", 5010))
+            {
+                Func<string, bool> durumlar = s => Enumerable.Range(1, 5).All(c => Convert.ToString(Durum(c)) == s);
+                Func<int, string> gecis = p => Depo.TetikIsle("{\"adres\":\"127.0.0.1:" + p + "\",\"kart\":\"1001\"}");
+                Func<int, int> kayit = c => Sayi("Select Count(*) From M_Gecisler Where Gcs_ChzId=" + c);
+                Assert.True(Bekle(() => durumlar("1"), 8000), "bağlantılar açılmadı");
+
+                Cagir(ana.OnlineGecicler, "btnListeyiYazdir_Click", null, EventArgs.Empty);
+                Func<Form> onizleme = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "ONLİNE GEÇİŞLER LİSTESİ");
+                Assert.True(Bekle(() => onizleme() != null), "önizleme açılmadı");
+                onizleme().Close();
+                Assert.True(Bekle(() => onizleme() == null), "önizleme kapanmadı");
+
+                var v = Alan<GridView>(ana, "grdCihazListesiIc");
+                foreach (int satir in new[] { 1, 3 })
+                {
+                    v.FocusedRowHandle = satir;
+                    Cagir(ana, "btnSecilenBaglantiKapat_ItemClick", null, null);
+                }
+                Assert.True(Bekle(() => Convert.ToString(Durum(2)) + Durum(4) == "00"), "seçilen bağlantılar kapanmadı");
+                Assert.Contains("\"dinleyici\":0", gecis(5005));
+                gecis(5010);
+                Assert.True(Bekle(() => kayit(5) == 1), "SC805 geçişi yazılmadı");
+                gecis(4371);
+                Assert.True(Bekle(() => kayit(3) == 1), "ZK geçişi yazılmadı");
+                // Kapı durumu 5 sn sonra "bağlı"ya döner; önceki geçişlerin zamanlayıcıları da bu arada biter.
+                Assert.True(Bekle(() => Convert.ToString(Durum(3)) == "1", 8000), "kapı durumu dönmedi");
+
+                Cagir(ana, "btnTumBaglantiAc_ItemClick", null, null);
+                Assert.True(Bekle(() => durumlar("1")), "bağlantılar yeniden açılmadı");
+                Cagir(ana, "btnTumBaglantiKapat_ItemClick", null, null);
+                Assert.True(Bekle(() => durumlar("0")), "bağlantıların hepsi kapanmadı");
             }
         }
     }
