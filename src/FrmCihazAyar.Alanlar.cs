@@ -106,10 +106,6 @@ namespace AccessKontrol
             DialogResult Durum;
             if (DtCihaz.Rows.Count == 0) return DialogResult.None;
             DataRow Satir = DtCihaz.Rows[0];
-            // Kodla doldurulan editörler (CihazSec) satıra ancak doğrulanınca yazar (mono); yeni
-            // cihazda hepsi burada satıra aktarılır.
-            if (Satir.RowState == DataRowState.Added)
-                foreach (Binding b in BsCihaz.CurrencyManager.Bindings) if (b.Control is BaseEdit) b.WriteValue();
             BsCihaz.EndEdit();
             // Resim ve DllGrup editörlere bağlı değil (etiket geri yazmaz), satıra elle yazılır.
             // DllGrup'u yalnız yeni cihazda CihazSec değiştirir.

@@ -26,7 +26,6 @@ namespace Araclar.Kontroller
         void DegerAta(object deger)
         {
             Resim.EditValue = deger;
-            foreach (Binding b in Resim.DataBindings) b.WriteValue();
         }
 
         private void btnYukle_Click(object sender, EventArgs e)

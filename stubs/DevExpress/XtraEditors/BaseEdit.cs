@@ -88,13 +88,12 @@ namespace DevExpress.XtraEditors
 
         // .NET'te BindingSource.EndEdit bağlı kontrollerin değerini kaynağa çeker; Mono'nun CurrencyManager'ı
         // çekmez. Kodla verilen değer (metin, EditValue) bu yüzden hemen kaynağa yazılır; kullanıcının yazdığı
-        // doğrulamada yazılır, bağlantının kendi itişi geri yazılmaz. Çevrilemeyen değer doğrulamaya kalır.
+        // doğrulamada yazılır, bağlantının kendi itişi geri yazılmaz.
         void KaynagaYaz()
         {
             foreach (Binding b in DataBindings)
                 if (b.IsBinding && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation)
-                    try { b.WriteValue(); }
-                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is NotSupportedException) { }
+                    b.WriteValue();
         }
 
         public event EventHandler EditValueChanged
