@@ -93,6 +93,14 @@ namespace AccessKontrol.Tests
             return ana;
         }
 
+        // Ana pencereye yazılan her geçiş kapı durumunu gösterir ve bir zamanlayıcı onu sonra "bağlı"ya döndürür; en son
+        // kurulan en son biter. Bağlantı kapatılmadan önce beklenir, yoksa kapanıştan sonra gelen dönüş "kapandı"yı ezer.
+        static void KapiDurumlariDoner(FrmAnaMenu ana)
+        {
+            Func<System.Windows.Forms.Timer> son = () => Alan<System.Windows.Forms.Timer>(ana, "Tmr_KapiyiDuzelt");
+            Assert.True(Bekle(() => son() == null || !son().Enabled, 8000), "kapı durumu dönmedi");
+        }
+
         static object Durum(int chzId) { return FrmAnaMenu.CihazYardim.DtCihazListesi.Select("Chz_Id=" + chzId)[0]["BaglantiDurumu"]; }
 
         public static IEnumerable<object[]> Aileler()
@@ -130,6 +138,7 @@ namespace AccessKontrol.Tests
                 Assert.Equal(1, Sayi("Select Prs_BlgId From M_Personeller Where Prs_UserId=11"));
                 Assert.Equal(1, Depo.Oku(adres, t => t.Cagrilar.Count(c => c.Islem == "KapiAc")));
 
+                KapiDurumlariDoner(ana);
                 Cagir(ana, "btnTumBaglantiKapat_ItemClick", null, null);
                 Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "0"), "bağlantı kapanmadı");
             }
@@ -168,6 +177,7 @@ namespace AccessKontrol.Tests
                     Assert.Equal(2, kapiAc());
                     Assert.Equal(2, Sayi("Select Count(*) From M_Gecisler Where Gcs_OnayTipi=5 And Gcs_SonucTipi=1 And Gcs_ChzId=1"));
                 }
+                KapiDurumlariDoner(ana);
                 Cagir(ana, "btnTumBaglantiKapat_ItemClick", null, null);
                 Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "0"), "bağlantı kapanmadı");
             }
@@ -205,8 +215,7 @@ namespace AccessKontrol.Tests
                 Assert.True(Bekle(() => kayit(5) == 1), "SC805 geçişi yazılmadı");
                 gecis(4371);
                 Assert.True(Bekle(() => kayit(3) == 1), "ZK geçişi yazılmadı");
-                // Kapı durumu 5 sn sonra "bağlı"ya döner; önceki geçişlerin zamanlayıcıları da bu arada biter.
-                Assert.True(Bekle(() => Convert.ToString(Durum(3)) == "1", 8000), "kapı durumu dönmedi");
+                KapiDurumlariDoner(ana);
 
                 Cagir(ana, "btnTumBaglantiAc_ItemClick", null, null);
                 Assert.True(Bekle(() => durumlar("1")), "bağlantılar yeniden açılmadı");
