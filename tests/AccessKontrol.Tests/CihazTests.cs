@@ -93,6 +93,8 @@ namespace AccessKontrol.Tests
                 // Her sayı kendi alanında; değeri olmayan (yönetici, yüz) alan boş kalır
                 Assert.Equal(new[] { "2", "", "", "2", "1", "1", "", "3" }, new[] { "txtKullaniciSayisi", "txtAdminSayisi", "txtYuzAdedi", "txtParmakAdedi",
                     "txtKartAdedi", "txtSifreAdedi", "txtGecisAdediOkunmamis", "txtGecisAdediOkunmus" }.Select(a => Alan<TextEdit>(kart, a).Text));
+                // Yanındaki ":" etiketi tasarımdaki boyutunda kalır, sayının üstüne taşmaz
+                Assert.True(Alan<LabelControl>(kart, "labelControl2").Right <= Alan<TextEdit>(kart, "txtKullaniciSayisi").Left);
                 Cagir(kart, "btnSaatiGuncelle_Click", null, EventArgs.Empty);
                 Assert.InRange(CihazIslemTests.Oku(4370, t => Math.Abs(t.SaatFarkiSaniye)), 0, 5);
                 Cagir(kart, "btnCihaziSil_Click", null, EventArgs.Empty);

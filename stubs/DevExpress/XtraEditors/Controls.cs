@@ -33,7 +33,7 @@ namespace DevExpress.XtraEditors
         void Boyutla()
         {
             if (autoSizeMode == LabelAutoSizeMode.None || autoSizeMode == LabelAutoSizeMode.Vertical) return;
-            var s = TextRenderer.MeasureText(Text ?? "", YaziTipi);
+            var s = TextRenderer.MeasureText(Text ?? "", YaziTipi, Size.Empty, TextFormatFlags.NoPadding);
             Size = new Size(s.Width + Padding.Horizontal, Math.Max(s.Height, 13) + Padding.Vertical);
         }
 
@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
             var a = Appearance;
             var renk = a.ForeColor.IsEmpty ? (Enabled ? ForeColor : SystemColors.GrayText) : a.ForeColor;
             if (!a.BackColor.IsEmpty) using (var b = new SolidBrush(a.BackColor)) e.Graphics.FillRectangle(b, ClientRectangle);
-            var bayrak = TextFormatFlags.NoPrefix;
+            var bayrak = TextFormatFlags.NoPrefix | TextFormatFlags.NoPadding;
             var h = a.TextOptions.HAlignment;
             bayrak |= h == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : h == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
             var v = a.TextOptions.VAlignment;

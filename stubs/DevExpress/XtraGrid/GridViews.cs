@@ -567,7 +567,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 customizationForm = new DevExpress.XtraGrid.Views.Grid.Customization.CustomizationForm(this);
                 var sahip = GridControl?.FindForm();
-                if (sahip != null) customizationForm.Owner = sahip;
+                if (sahip != null) { customizationForm.Owner = sahip; sahip.FormClosed += (s, e) => HideCustomization(); }
             }
             ShowCustomizationForm?.Invoke(this, EventArgs.Empty);
             customizationForm.Show();
