@@ -98,20 +98,6 @@ namespace AccessKontrol.Tests
             Assert.Equal(4, Convert.ToInt32(r["Prs_UserId"]));
         }
 
-        // Listeden ShowDialog ile açılan içe aktarma penceresi kapanınca açtığı kolon seçici de kapanır
-        [Fact]
-        public void IceAktarmaKapanincaKolonSeciciKapanir()
-        {
-            Kur();
-            using (var d = new Diyaloglar(DialogResult.OK))
-            using (var frm = new FrmPersonelDisVeriAl())
-            {
-                d.Yanitla["FrmPersonelDisVeriAl"] = f => { Cagir(f, "Goster_Tick", null, EventArgs.Empty); f.DialogResult = DialogResult.Cancel; };
-                frm.ShowDialog();
-                Assert.False(Gorunum(frm, "grdPersonelListesi").CustomizationForm.Visible);
-            }
-        }
-
         [Fact]
         public void KartBilgileriKullaniciHesabiVeGecisYetkileriKaydedilir()
         {
@@ -274,6 +260,20 @@ namespace AccessKontrol.Tests
             Assert.Equal("Montaj", Deger("Select Dpt_Adi From P_Departmanlar Where Dpt_Id=" + r["Prs_DepartmanId"]));
             Assert.NotEqual(DBNull.Value, r["Prs_Resim"]);
             Assert.Equal(4, Convert.ToInt32(r["Prs_UserId"]));
+        }
+
+        // Listeden ShowDialog ile açılan içe aktarma penceresi kapanınca açtığı kolon seçici de kapanır
+        [Fact]
+        public void IceAktarmaKapanincaKolonSeciciKapanir()
+        {
+            Kur();
+            using (var d = new Diyaloglar(DialogResult.OK))
+            using (var frm = new FrmPersonelDisVeriAl())
+            {
+                d.Yanitla["FrmPersonelDisVeriAl"] = f => { Cagir(f, "Goster_Tick", null, EventArgs.Empty); f.DialogResult = DialogResult.Cancel; };
+                frm.ShowDialog();
+                Assert.False(Gorunum(frm, "grdPersonelListesi").CustomizationForm.Visible);
+            }
         }
     }
 }
