@@ -95,6 +95,13 @@ namespace AccessKontrol.Tests
                     "txtKartAdedi", "txtSifreAdedi", "txtGecisAdediOkunmamis", "txtGecisAdediOkunmus" }.Select(a => Alan<TextEdit>(kart, a).Text));
                 // Yanındaki ":" etiketi tasarımdaki boyutunda kalır, sayının üstüne taşmaz
                 Assert.True(Alan<LabelControl>(kart, "labelControl2").Right <= Alan<TextEdit>(kart, "txtKullaniciSayisi").Left);
+                // Tetik süresinin kutusu "10"u bütün gösterir; alt alta duran düğmeler değeri adımlar
+                var tetik = Alan<SpinEdit>(kart, "txtTetikSuresi");
+                tetik.Value = 10;
+                var kutu = tetik.Controls.OfType<TextBox>().Single();
+                Assert.True(kutu.ClientSize.Width >= TextRenderer.MeasureText(kutu.Text, kutu.Font).Width, kutu.Text + " " + kutu.ClientSize);
+                tetik.Controls.OfType<Panel>().Single().Controls.OfType<Button>().Single(b => b.Dock == DockStyle.Fill).PerformClick();
+                Assert.Equal(9m, tetik.Value);
                 Cagir(kart, "btnSaatiGuncelle_Click", null, EventArgs.Empty);
                 Assert.InRange(CihazIslemTests.Oku(4370, t => Math.Abs(t.SaatFarkiSaniye)), 0, 5);
                 Cagir(kart, "btnCihaziSil_Click", null, EventArgs.Empty);

@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -57,11 +58,11 @@ namespace DevExpress.XtraEditors
 
     public partial class BaseButton : BaseStyleControl, IButtonControl
     {
-        protected readonly Button Dugme;
+        private protected readonly BaslikliDugme Dugme;
 
         public BaseButton()
         {
-            Dugme = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true };
+            Dugme = new BaslikliDugme { Dock = DockStyle.Fill, UseVisualStyleBackColor = true };
             Controls.Add(Dugme);
             Dugme.Click += (s, e) => OnClick(e);
             Dugme.MouseDown += (s, e) => OnMouseDown(e);
@@ -86,7 +87,7 @@ namespace DevExpress.XtraEditors
             base.OnClick(e);
         }
 
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Dugme.Text = Text; }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Dugme.Baslik = Text ?? ""; Dugme.Invalidate(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Dugme.Focus(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Dugme.Font = Font; }
     }
@@ -108,15 +109,53 @@ namespace DevExpress.XtraEditors
 
         void ResimGuncelle()
         {
-            Dugme.Image = image ?? ImageCollection.ResimAl(imageList, imageIndex);
+            Dugme.Resim = image ?? ImageCollection.ResimAl(imageList, imageIndex);
             switch (imageLocation)
             {
-                case ImageLocation.MiddleCenter: Dugme.ImageAlign = ContentAlignment.MiddleCenter; Dugme.TextImageRelation = string.IsNullOrEmpty(Text) ? TextImageRelation.Overlay : TextImageRelation.ImageBeforeText; break;
-                case ImageLocation.TopCenter: case ImageLocation.TopLeft: case ImageLocation.TopRight: Dugme.ImageAlign = ContentAlignment.TopCenter; Dugme.TextImageRelation = TextImageRelation.ImageAboveText; break;
-                case ImageLocation.MiddleRight: Dugme.ImageAlign = ContentAlignment.MiddleRight; Dugme.TextImageRelation = TextImageRelation.TextBeforeImage; break;
-                case ImageLocation.BottomCenter: Dugme.ImageAlign = ContentAlignment.BottomCenter; Dugme.TextImageRelation = TextImageRelation.TextAboveImage; break;
-                default: Dugme.ImageAlign = ContentAlignment.MiddleLeft; Dugme.TextImageRelation = TextImageRelation.ImageBeforeText; break;
+                case ImageLocation.MiddleCenter: Dugme.ResimYeri = ContentAlignment.MiddleCenter; break;
+                case ImageLocation.TopCenter: case ImageLocation.TopLeft: case ImageLocation.TopRight: Dugme.ResimYeri = ContentAlignment.TopCenter; break;
+                case ImageLocation.MiddleRight: Dugme.ResimYeri = ContentAlignment.MiddleRight; break;
+                case ImageLocation.BottomCenter: Dugme.ResimYeri = ContentAlignment.BottomCenter; break;
+                default: Dugme.ResimYeri = ContentAlignment.MiddleLeft; break;
             }
+            Dugme.Invalidate();
+        }
+    }
+
+    // The inner button draws its own image and caption; the caption breaks only at its own line breaks, as the real
+    // control's does (Mono's button breaks words to fit the room beside the image).
+    internal class BaslikliDugme : Button
+    {
+        internal string Baslik = "";
+        internal Image Resim;
+        internal ContentAlignment ResimYeri = ContentAlignment.MiddleLeft;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var r = Rectangle.Inflate(ClientRectangle, -2, -2);
+            var yazi = Baslik.TrimEnd('\r', '\n');
+            var alan = r;
+            if (Resim != null)
+            {
+                int iw = Resim.Width, ih = Resim.Height, ortaX = r.X + (r.Width - iw) / 2, ortaY = r.Y + (r.Height - ih) / 2;
+                Point p;
+                switch (ResimYeri)
+                {
+                    case ContentAlignment.MiddleLeft: p = new Point(r.X, ortaY); alan = Rectangle.FromLTRB(p.X + iw + 2, r.Y, r.Right, r.Bottom); break;
+                    case ContentAlignment.MiddleRight: p = new Point(r.Right - iw, ortaY); alan = Rectangle.FromLTRB(r.X, r.Y, p.X - 2, r.Bottom); break;
+                    case ContentAlignment.TopCenter: p = new Point(ortaX, r.Y); alan = Rectangle.FromLTRB(r.X, p.Y + ih, r.Right, r.Bottom); break;
+                    case ContentAlignment.BottomCenter: p = new Point(ortaX, r.Bottom - ih); alan = Rectangle.FromLTRB(r.X, r.Y, r.Right, p.Y); break;
+                    default:
+                        int yw = yazi.Length == 0 ? -4 : (int)Math.Ceiling(e.Graphics.MeasureString(yazi, Font).Width);
+                        p = new Point(r.X + Math.Max(0, (r.Width - iw - 4 - yw) / 2), ortaY);
+                        alan = Rectangle.FromLTRB(p.X + iw + 4, r.Y, Math.Max(r.Right, p.X + iw + 4 + yw), r.Bottom); break;
+                }
+                if (Enabled) e.Graphics.DrawImage(Resim, p.X, p.Y, iw, ih); else ControlPaint.DrawImageDisabled(e.Graphics, Resim, p.X, p.Y, BackColor);
+            }
+            using (var b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            using (var f = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, HotkeyPrefix = HotkeyPrefix.Show })
+                e.Graphics.DrawString(yazi, Font, b, alan, f);
         }
     }
 

@@ -139,6 +139,7 @@ namespace DevExpress.XtraEditors
         public ButtonEdit()
         {
             DugmePaneli = new Panel { Dock = DockStyle.Right, Width = 0 };
+            DugmePaneli.Resize += (s, e) => { if (DugmelerUstUste) foreach (Control c in DugmePaneli.Controls) if (c.Dock == DockStyle.Top) c.Height = DugmePaneli.Height / 2; };
             Controls.Add(DugmePaneli);
             OnPropertiesChanged();
         }
@@ -169,6 +170,9 @@ namespace DevExpress.XtraEditors
             return l.ToArray();
         }
 
+        // SpinEdit's up and down buttons stand one above the other in one narrow column.
+        protected virtual bool DugmelerUstUste => false;
+
         void DugmeleriKur()
         {
             var dugmeler = GosterilenDugmeler();
@@ -184,7 +188,7 @@ namespace DevExpress.XtraEditors
                 var d = new EditorDugmesi
                 {
                     Tur = eb.Kind,
-                    Dock = DockStyle.Left, TabStop = false, FlatStyle = FlatStyle.Flat, Enabled = eb.Enabled,
+                    Dock = !DugmelerUstUste ? DockStyle.Left : i == 0 ? DockStyle.Top : DockStyle.Fill, TabStop = false, FlatStyle = FlatStyle.Flat, Enabled = eb.Enabled,
                     Width = eb.Width > 0 ? eb.Width : (eb.Kind == ButtonPredefines.Glyph && !string.IsNullOrEmpty(eb.Caption) && eb.Image == null ? 12 + eb.Caption.Length * 7 : 20),
                     Image = eb.Kind == ButtonPredefines.Glyph ? eb.Image : null,
                     Text = eb.Kind == ButtonPredefines.Glyph ? (eb.Image == null ? eb.Caption : "") : DugmeSimgesi(eb.Kind),
@@ -193,8 +197,9 @@ namespace DevExpress.XtraEditors
                 };
                 d.FlatAppearance.BorderSize = 1;
                 d.Click += (s, e) => DugmeTiklandi((EditorButton)((Control)s).Tag);
+                if (DugmelerUstUste) d.Height = DugmePaneli.Height / 2;
                 DugmePaneli.Controls.Add(d);
-                toplam += d.Width;
+                toplam = DugmelerUstUste ? 14 : toplam + d.Width;
             }
             if (MetinGorunur) DugmePaneli.Width = toplam;
         }
@@ -268,6 +273,7 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         protected override EditorButton[] GosterilenDugmeler() => new[] { yukari, asagi };
+        protected override bool DugmelerUstUste => true;
 
         public decimal Value
         {
