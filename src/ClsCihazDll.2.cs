@@ -37,7 +37,7 @@ namespace AccessKontrol
                 else if (EskiCihazTuru.ToString() == "ZK 1.0.7.9")
                 {
                     object atla = new object();
-                    object param = new object();
+                    object param = ClsAktif.Simdi;
                     if (deviceConnection.SetProperty(DeviceProperty.DateTime, atla, this.device, param) == true)
                     {
                         sonuc = ClsAktif.Simdi.ToString("dd/MM/yyyy HH:mm:ss");
@@ -162,12 +162,12 @@ namespace AccessKontrol
                 {
                     Application.DoEvents();
                     int ret = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 0);
-                    if(ret != FKAttendDLL.RUN_SUCCESS)
+                    if(ret == FKAttendDLL.RUN_SUCCESS)
                     {
                         sonuc = true;
                     } 
                     ret = FKAttendDLL.FK_EmptyGeneralLogData(FKAttendDLL.nCommHandleIndex);
-                    sonuc = false;
+                    sonuc = (ret == FKAttendDLL.RUN_SUCCESS);
                     FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 1);
                 }
             }
@@ -219,6 +219,7 @@ namespace AccessKontrol
                     // The MF 840 is restarted as a power-off followed by a power-on on the same
                     // handle.
                     FKAttendDLL.FK_PowerOnAllDevice(FKAttendDLL.nCommHandleIndex);
+                    sonuc = (retDevice == FKAttendDLL.RUN_SUCCESS);
                     
                 }
             }
@@ -272,6 +273,7 @@ namespace AccessKontrol
                 {
                     Application.DoEvents();
                     int retDevice = FKAttendDLL.FK_PowerOffDevice(FKAttendDLL.nCommHandleIndex);
+                    sonuc = (retDevice == FKAttendDLL.RUN_SUCCESS);
                 }
             }
             CihazlariKapat(); return sonuc;

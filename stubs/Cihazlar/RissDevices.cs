@@ -167,7 +167,9 @@ namespace Riss.Devices
             {
                 switch (property)
                 {
-                    case DeviceProperty.DateTime: t.SaatFarkiSaniye = 0; return true;
+                    case DeviceProperty.DateTime:
+                        if (!(extraData is DateTime)) return false;
+                        t.SaatAyarla((DateTime)extraData); return true;
                     case DeviceProperty.ClearRecords:
                     case DeviceProperty.AttRecords: t.Gecisler.Clear(); return true;
                     case DeviceProperty.EnableDisableRealTimeEvent: t.Ayarlar["GercekZamanOlay"] = Convert.ToString(extraData); return true;
