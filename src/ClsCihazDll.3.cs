@@ -189,7 +189,7 @@ namespace AccessKontrol
                                     }
                                 }
 
-                                dtRow["Prs_KartNo"] = MagicPassCihaz.get_CardNumber(iUserID).ToString();
+                                dtRow["Prs_KartNo"] = MagicPassCihaz.get_CardNumber(Convert.ToInt32(sName)).ToString();
                                 dtRow["Prs_Sifre"] = sPWD;
                                 dtRow["Prs_DllGrup"] = sCihazTipi.ToString();
                                 if (bEnabled) dtRow["Prs_IzinDurumu"] = 1; else dtRow["Prs_IzinDurumu"] = 0;
@@ -284,9 +284,9 @@ namespace AccessKontrol
                                 foreach (Riss.Devices.User us in li)
                                 {
                                     // Enrolls[0] must exist. A user with an empty Enrolls list
-                                    // throws here, and the empty catch below then ends the loop
-                                    // for every remaining user, keeping only the rows already
-                                    // added.
+                                    // throws here, and the catch below then ends the loop
+                                    // for every remaining user and shows the error, keeping only
+                                    // the rows already added.
                                     Riss.Devices.Enroll en = us.Enrolls[0];
                                     Riss.Devices.User us2 = us;
                                     bSuccess = deviceConnection.GetProperty(Riss.Devices.UserProperty.Enroll, idx, ref us2, ref plOut);
@@ -350,8 +350,9 @@ namespace AccessKontrol
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                     finally
                     {
@@ -399,6 +400,7 @@ namespace AccessKontrol
                         int nVarrpData = ptrVarrpData.ToInt32();
 
                         bSuccess = EskiCihaz_SBXPC1.GetEnrollData1(Convert.ToInt32(objSecilenCihaz), vEnrollNumber, vEnrollData, ref vPassword, ref nVarrpData, ref glngEnrollPData);
+                        Handle.Free();
                         System.Data.DataRow dtRow = DtKullaniciListesiAktarim.NewRow();
                         dtRow["Prs_UserId"] = vEnrollNumber;
                         string benadi = "";
@@ -590,13 +592,13 @@ namespace AccessKontrol
                             {
                                 if (Convert.ToInt32(DtKullaniciListesiAktarim.Rows[lngCounter]["Prs_UserId"]) == iUserID)
                                 {
-                                    DtKullaniciListesiAktarim.Rows[lngCounter]["Prs_KartNo"] = mbytCurEnrollData;
+                                    DtKullaniciListesiAktarim.Rows[lngCounter]["Prs_KartNo"] = mnCurPassword;
                                     FindUserinDT = true;
                                 }
                             }
                             if (!FindUserinDT)
                             {
-                                dtRow["Prs_KartNo"] = mbytCurEnrollData;
+                                dtRow["Prs_KartNo"] = mnCurPassword;
                                 DtKullaniciListesiAktarim.Rows.Add(dtRow);
                                 AnaForm.grdKullaniciListesi.DataSource = DtKullaniciListesiAktarim;
                                 if (AnaForm.grdKullaniciListesiIc.Columns["Prs_GrupId"].Summary.Count > 0) ((DevExpress.XtraGrid.GridSummaryItem)AnaForm.grdKullaniciListesiIc.Columns["Prs_GrupId"].Summary[0]).DisplayFormat = "Tamamlanan: " + DtKullaniciListesiAktarim.Rows.Count.ToString() + "/" + ToplamKullaniciSayisi;
@@ -628,23 +630,41 @@ namespace AccessKontrol
                             {
                                 if (Convert.ToInt32(DtKullaniciListesiAktarim.Rows[lngCounter]["Prs_UserId"]) == iUserID)
                                 {
+                                    if (iVerifyType == 12)
+                                    {
+                                        DtKullaniciListesiAktarim.Rows[lngCounter]["Prs_Yuz"] = ZDC2911Demo.IConvert.ConvertObject.ConvertByteToHex_v1(mbytCurEnrollData);
+                                        DtKullaniciListesiAktarim.Rows[lngCounter]["YuzVarmi"] = 1;
+                                    }
+                                    else
+                                    {
                                     say++;
                                     // The slot number becomes the column suffix, so slots 0 to 9
-                                    // map to Prs_Parmak00 through Prs_Parmak09 and face slot 12
-                                    // maps to Prs_Parmak012. The DataRow indexer throws
+                                    // map to Prs_Parmak00 through Prs_Parmak09, while face slot 12
+                                    // goes to Prs_Yuz. The DataRow indexer throws
                                     // ArgumentException if the table has no such column.
                                     string sParmakNo = "Prs_Parmak0" + iVerifyType.ToString();
                                     DtKullaniciListesiAktarim.Rows[lngCounter]["ParmakVarmi"] = say;
                                     DtKullaniciListesiAktarim.Rows[lngCounter][sParmakNo] = ZDC2911Demo.IConvert.ConvertObject.ConvertByteToHex_v1(mbytCurEnrollData);
+                                    }
                                     FindUserinDT = true;
                                 }
                             }
                             if (!FindUserinDT)
                             {
+                                if (iVerifyType == 12)
+                                {
+                                    say = 0;
+                                    dtRow["ParmakVarmi"] = say;
+                                    dtRow["Prs_Yuz"] = ZDC2911Demo.IConvert.ConvertObject.ConvertByteToHex_v1(mbytCurEnrollData);
+                                    dtRow["YuzVarmi"] = 1;
+                                }
+                                else
+                                {
                                 say = 1;
                                 string sParmakNo = "Prs_Parmak0" + iVerifyType.ToString();
                                 dtRow["ParmakVarmi"] = say;
                                 dtRow[sParmakNo] = ZDC2911Demo.IConvert.ConvertObject.ConvertByteToHex_v1(mbytCurEnrollData);
+                                }
                                 DtKullaniciListesiAktarim.Rows.Add(dtRow);
                                 AnaForm.grdKullaniciListesi.DataSource = DtKullaniciListesiAktarim;
                                 if (AnaForm.grdKullaniciListesiIc.Columns["Prs_GrupId"].Summary.Count > 0) ((DevExpress.XtraGrid.GridSummaryItem)AnaForm.grdKullaniciListesiIc.Columns["Prs_GrupId"].Summary[0]).DisplayFormat = "Tamamlanan: " + DtKullaniciListesiAktarim.Rows.Count + "/" + ToplamKullaniciSayisi;

@@ -118,7 +118,7 @@ public static class FKAttendDLL
         byte[] veri;
         string s;
         if (nBackupNumber == 10) { veri = Encoding.Unicode.GetBytes(k.Sifre ?? ""); int n; int.TryParse(k.Sifre, out n); nPassWord = n; }
-        else if (nBackupNumber == 11) veri = Encoding.ASCII.GetBytes(k.Kart ?? "");
+        else if (nBackupNumber == 11) { veri = Encoding.ASCII.GetBytes(k.Kart ?? ""); int n; int.TryParse(k.Kart, out n); nPassWord = n; }
         else if (nBackupNumber == 12 && !string.IsNullOrEmpty(k.Yuz)) veri = ConvertObject.ConvertStringToBytes_v1(k.Yuz);
         else if (nBackupNumber >= 0 && nBackupNumber < 10 && k.Parmaklar.TryGetValue(nBackupNumber, out s)) veri = ConvertObject.ConvertStringToBytes_v1(s);
         else return RUNERR_DATAARRAY_END;
