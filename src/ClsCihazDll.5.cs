@@ -801,7 +801,7 @@ namespace AccessKontrol
                             int valueInt = Convert.ToInt32(GelenBilgiler[8]);
                             object valObj = new object();
                             object keyObj = new object();
-                            byte[] value = new byte[1];
+                            byte[] value = new byte[8];
                             Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                             Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
                             keyObj = (object)value;
