@@ -583,7 +583,7 @@ namespace AccessKontrol
                                         // occupies its own 498-byte block. For i = 2 the buffer is
                                         // 1494 bytes and the copy starts at byte 996.
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         // EnrollType carries the finger index, so each fingerprint
@@ -598,7 +598,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak01);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -611,7 +611,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak02);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -624,7 +624,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak03);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -637,7 +637,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak04);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -650,7 +650,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak05);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -663,7 +663,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak06);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -676,7 +676,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak07);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -689,7 +689,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak08);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -702,7 +702,7 @@ namespace AccessKontrol
                                     {
                                         byte[] ByteArr = ZDC2911Demo.IConvert.ConvertObject.ConvertStringToBytes(Prs_Parmak09);
                                         byte[] ByteArr_ = new byte[498 * (i + 1)];
-                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, fpBytes.Length);
+                                        System.Array.Copy(ByteArr, 0, ByteArr_, i * 498, ByteArr.Length);
                                         en.Fingerprint = ByteArr_;
                                         en.Fingerprint = ByteArr_;
                                         en.EnrollType = (Riss.Devices.EnrollType)i;
@@ -716,7 +716,7 @@ namespace AccessKontrol
                 }
                 catch
                 {
-                    Durum = false;
+                    Sonuc = false;
                 }
                 Durum = Sonuc;
             }
