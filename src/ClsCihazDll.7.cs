@@ -27,7 +27,7 @@ namespace AccessKontrol
                 }
                 catch (Exception)
                 {
-
+                    returnValue = -1;
                 }
 
                 if (returnValue == 0)
