@@ -97,7 +97,8 @@ namespace AccessKontrol
                                 int chz_Islev = Convert.ToInt32(AnaForm.grdCihazListesiIc.GetFocusedRowCellValue("Chz_Islev"));
 
                                 //Verileri al
-                                if (MagicPassCihaz.ReadGeneralLogData(Convert.ToInt32(IndexNo)))
+                                bool okundu = MagicPassCihaz.ReadGeneralLogData(Convert.ToInt32(IndexNo));
+                                if (okundu)
                                 {
                                     int Sayac = 0;
                                     AnaForm.grdCihazListesiIc.SetFocusedRowCellValue("Durum", "Alınıyor - 0/" + val);
@@ -361,11 +362,11 @@ namespace AccessKontrol
 
                                 }
                                 //Temizlensin mi?
-                                if (Temizlensinmi)
+                                if (Temizlensinmi && okundu)
                                 {
                                     // Clearing is attempted only when the reported count was not
-                                    // zero. RefreshData follows only when ClearGLog reports
-                                    // success.
+                                    // zero and the log was read. RefreshData follows only when
+                                    // ClearGLog reports success.
                                     if (MagicPassCihaz.ClearGLog(Convert.ToInt32(IndexNo)))
                                     {
                                         MagicPassCihaz.RefreshData(Convert.ToInt32(IndexNo));
@@ -407,7 +408,8 @@ namespace AccessKontrol
                                 int chz_Islev = Convert.ToInt32(AnaForm.grdCihazListesiIc.GetFocusedRowCellValue("Chz_Islev"));
 
                                 //Verileri al
-                                if (MagicPassCihaz.ReadGeneralLogData(Convert.ToInt32(IndexNo)))
+                                bool okundu = MagicPassCihaz.ReadGeneralLogData(Convert.ToInt32(IndexNo));
+                                if (okundu)
                                 {
                                     int Sayac = 0;
                                     AnaForm.grdCihazListesiIc.SetFocusedRowCellValue("Durum", "Alınıyor - 0/" + val);
@@ -621,7 +623,7 @@ namespace AccessKontrol
 
                                 }
                                 //Temizlensin mi?
-                                if (Temizlensinmi)
+                                if (Temizlensinmi && okundu)
                                 {
                                     if (MagicPassCihaz.ClearGLog(Convert.ToInt32(IndexNo)))
                                     {
@@ -904,7 +906,7 @@ namespace AccessKontrol
                                     }
 
                                     //Temizlensin mi?
-                                    if (Temizlensinmi)
+                                    if (Temizlensinmi && sonuc)
                                     {
                                         //Sil
                                         val = 1L;
@@ -968,6 +970,7 @@ namespace AccessKontrol
                             if (flag == 0)
                             {
                                 StringBuilder sb = new StringBuilder();
+                                bool okundu = true;
                                 num2 = idwErrorCode;
                                 num = idwRecordCount - idwErrorCode;
                                 while (num2 < idwRecordCount)
@@ -975,6 +978,7 @@ namespace AccessKontrol
                                     btTotalRecordCount = (byte)num;
                                     HSeriesSampleCSharp.SyLogRecord[] dailyEntryRecord = new HSeriesSampleCSharp.SyLogRecord[(int)btTotalRecordCount];
                                     flag = HSeriesSampleCSharp.SyFunctions.CmdGetValidDailyEntryRecord(dailyEntryRecord, num2, btTotalRecordCount);
+                                    if (flag != 0) okundu = false;
                                     if (flag == 0)
                                     {
                                         for (byte k = 0; k < btTotalRecordCount; k++)
@@ -1289,11 +1293,11 @@ namespace AccessKontrol
                                 }
 
                                 //Temizlensin mi?
-                                if (Temizlensinmi)
+                                if (Temizlensinmi && okundu)
                                 {
                                     // Clears all daily entries when requested. This happens only
-                                    // if the first count call succeeded, and the result is not
-                                    // checked.
+                                    // if the first count call and every record request
+                                    // succeeded, and the result is not checked.
                                     flag = HSeriesSampleCSharp.SyFunctions.CmdClearAllDailyEntry();
                                 }
                             }
@@ -1314,6 +1318,7 @@ namespace AccessKontrol
                             int idwSecond = 0;
 
                             bool bRes = false;
+                            bool tumuOkundu = false;
                             //Cihazı Kilitle
                             int FiltreTipi = gMaxLow;
                             // The 0 here and the 1 at the end of this branch bracket the read. The
@@ -1335,7 +1340,10 @@ namespace AccessKontrol
                                     // before idwEMachineNumber.
                                     bRes = EskiCihaz_SBXPC1.GetAllGLogData(Convert.ToInt32(IndexNo), ref idwTMachineNumber, ref idwEnrollNumber, ref idwEMachineNumber, ref idwVerifyMode, ref idwYear, ref idwMonth, ref idwDay, ref idwHour, ref idwMinute, ref idwSecond);
                                     if (!bRes)
+                                    {
+                                        tumuOkundu = true;
                                         break;
+                                    }
                                     Sayac++;
                                     // No total is known in advance, so the counter appears on both
                                     // sides of the slash.
@@ -1571,7 +1579,7 @@ namespace AccessKontrol
                                     AnaForm.grdCihazListesi.Refresh();
                                 }
                             }
-                            if (Temizlensinmi)
+                            if (Temizlensinmi && tumuOkundu)
                             {
                                 EskiCihaz_SBXPC1.EmptyGeneralLogData(Convert.ToInt32(IndexNo));
                             }
