@@ -102,7 +102,8 @@ namespace AccessKontrol
             if (Port.IsOpen)
             {
                 string TempCihaz = string.Format("{0:000}", Convert.ToInt32(CihazAsilID));
-                Port.Write("%DT" + TempCihaz + "**" + '\r');
+                try { Port.Write("%DT" + TempCihaz + "**" + '\r'); }
+                finally { Port.Dispose(); }
                 return true;
             }
             else
