@@ -484,10 +484,12 @@ namespace AccessKontrol
                     else if (CihazIslevi.ToString() == "4")
                     {
                         if (anInOutMode == 0)
+                        {
                             if (PrsBolgeId == BolgeId.ToString())
                                 AntiPassback = true;
-                            else if (PrsBolgeId != BolgeId.ToString())
-                                AntiPassback = true;
+                        }
+                        else if (PrsBolgeId != BolgeId.ToString())
+                            AntiPassback = true;
                     }
                 }
                 if (AntiPassback)
@@ -1162,10 +1164,12 @@ namespace AccessKontrol
                         else if (CihazIslevi.ToString() == "4")
                         {
                             if (aInOutMode == 0)
+                            {
                                 if (PrsBolgeId == BolgeId.ToString())
                                     AntiPassback = true;
-                                else if (PrsBolgeId != BolgeId.ToString())
-                                    AntiPassback = true;
+                            }
+                            else if (PrsBolgeId != BolgeId.ToString())
+                                AntiPassback = true;
                         }
                     }
                     if (AntiPassback)
