@@ -61,6 +61,14 @@ namespace AccessKontrol
                         iThreadRlKendindenBaglan.IsBackground = true;
                         iThreadRlKendindenBaglan.Start(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id"));
                     }
+                    else if (_CihazDll == "SC805")
+                    {
+                        FrmYCOnline FormYongCheng = new FrmYCOnline(Convert.ToInt32(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id")), grdCihazListesiIc.FocusedRowHandle);
+                        FormYongCheng.AnaMenu = this;
+                        FormYongCheng.Show();
+                        Thread iThreadYongChengKendindenBaglan = new Thread(FormYongCheng.CihazaBaglan);
+                        iThreadYongChengKendindenBaglan.Start();
+                    }
                     else if (_CihazDll == "MF 840")
                     {
                         // The MF 840 form is created and shown on the UI thread; only its
@@ -106,6 +114,14 @@ namespace AccessKontrol
                     else if (fc[i] is FrmRLYeniOnline)
                     {
                         FrmRLYeniOnline pCihazBilgileri = (FrmRLYeniOnline)fc[i];
+                        if (Convert.ToInt32(pCihazBilgileri.CihazId) == Convert.ToInt32(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id")))
+                        {
+                            pCihazBilgileri.KendiniKapat();
+                        }
+                    }
+                    else if (fc[i] is FrmYCOnline)
+                    {
+                        FrmYCOnline pCihazBilgileri = (FrmYCOnline)fc[i];
                         if (Convert.ToInt32(pCihazBilgileri.CihazId) == Convert.ToInt32(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id")))
                         {
                             pCihazBilgileri.KendiniKapat();

@@ -40,8 +40,8 @@ namespace AccessKontrol
         /// These device settings are typed as object and filled from the M_Cihazlar row in
         /// CihazaBaglan. Until that has run, the Convert calls on them read 0 or throw.
         /// </summary>
-        private object CihazId,
-            MakineID,
+        public object CihazId;
+        private object MakineID,
             CihazIP,
             PortNo,
             DllGrubu,
