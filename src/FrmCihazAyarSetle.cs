@@ -99,7 +99,7 @@ namespace AccessKontrol {
                 txtAltAgMaskesi_Eski.Text = "Alınamadı";
                 txtAltAgMaskesi_Yeni.Text = "Alınamadı";
             } else {
-                if (CihazBilgisiListesi.Count > 7)
+                if (CihazBilgisiListesi.Count > 21)
                 {
                     txtAktifDilNo_Eski.Text = CihazBilgisiListesi[13].ToString();
                     txtAktifDilNo_Yeni.Text = CihazBilgisiListesi[13].ToString();
