@@ -74,6 +74,7 @@ namespace AccessKontrol
 
         private void grdCihazListesiIc_DoubleClick(object sender, EventArgs e)
         {
+            if (grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id") == null || grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id") == DBNull.Value) return;
             // Güvenlik Kontrolü
             if (ClsGuvenlikKontrol.Goruntuleme("FrmCihazListesi", true, ClsAktif.KullaniciID, Convert.ToInt32(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id")), grdCihazListesiIc.GetFocusedRowCellValue("Chz_Adi").ToString() + " Adlı Cihaz Detaylarının Görüntülenmesi İşlemi", grdCihazListesiIc.GetFocusedRowCellValue("Chz_Adi").ToString(), true))
             {
@@ -384,7 +385,7 @@ namespace AccessKontrol
             int Toplam = 0;
             for (int i = 0; i < grdCihazListesiIc.RowCount; i++)
             {
-                if (Convert.ToInt32(grdCihazListesiIc.GetRowCellValue(i, "Secim")) == 1)
+                if (grdCihazListesiIc.GetRowCellValue(i, "Secim") != DBNull.Value && Convert.ToInt32(grdCihazListesiIc.GetRowCellValue(i, "Secim")) == 1)
                 {
                     // Güvenlik Kontrolü
                     if (ClsGuvenlikKontrol.Silme("FrmCihazListesi", false, ClsAktif.KullaniciID, Convert.ToInt32(grdCihazListesiIc.GetRowCellValue(i, "Chz_Id")), grdCihazListesiIc.GetRowCellValue(i, "Chz_Adi").ToString() + " Adlı Cihazın Silinmesi İşlemi", grdCihazListesiIc.GetRowCellValue(i, "Chz_Adi").ToString(), true))
@@ -408,7 +409,7 @@ namespace AccessKontrol
                 {
                     for (int i = 0; i < grdCihazListesiIc.RowCount; i++)
                     {
-                        if (Convert.ToInt32(grdCihazListesiIc.GetRowCellValue(i, "Secim")) == 1)
+                        if (grdCihazListesiIc.GetRowCellValue(i, "Secim") != DBNull.Value && Convert.ToInt32(grdCihazListesiIc.GetRowCellValue(i, "Secim")) == 1)
                         {
                             if (grdCihazListesiIc.GetRowCellValue(i, "Chz_Id") != null && grdCihazListesiIc.GetRowCellValue(i, "Chz_Id") != DBNull.Value)
                             {
@@ -449,6 +450,8 @@ namespace AccessKontrol
 
         public void CihaziKopyala()
         {
+            // Güvenlik Kontrolü
+            if (!ClsGuvenlikKontrol.Ekleme("FrmCihazListesi", true, ClsAktif.KullaniciID, 0, "Yeni Cihaz Ekleme İşlemi", ClsAktif.KullaniciAd, true)) return;
             //Kaynak Kaydı Al
             if (grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id") != DBNull.Value && grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id") != null)
             {
