@@ -102,7 +102,7 @@ namespace AccessKontrol
 
         private void btnCihazTumunuSec_Click(object sender, EventArgs e)
         {
-            for (int say = 0; say < grdCihazListesiIc.RowCount; say++)
+            for (int say = 0; say < grdCihazListesiIc.DataRowCount; say++)
             {
                 grdCihazListesiIc.SetRowCellValue(say, "Secim", 1);
             }
@@ -110,7 +110,7 @@ namespace AccessKontrol
 
         private void btnCihazTumunuKaldir_Click(object sender, EventArgs e)
         {
-            for (int say = 0; say < grdCihazListesiIc.RowCount; say++)
+            for (int say = 0; say < grdCihazListesiIc.DataRowCount; say++)
             {
                 grdCihazListesiIc.SetRowCellValue(say, "Secim", 0);
             }

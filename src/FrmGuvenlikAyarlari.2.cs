@@ -86,7 +86,7 @@ namespace AccessKontrol
 
         private void btnCihazTumunuSec_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < grdCihazListesiIc.RowCount; i++)
+            for (int i = 0; i < grdCihazListesiIc.DataRowCount; i++)
             {
                 grdCihazListesiIc.SetRowCellValue(i, "Secim", 1);
             }
@@ -94,7 +94,7 @@ namespace AccessKontrol
 
         private void btnCihazTumunuKaldir_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < grdCihazListesiIc.RowCount; i++)
+            for (int i = 0; i < grdCihazListesiIc.DataRowCount; i++)
             {
                 grdCihazListesiIc.SetRowCellValue(i, "Secim", 0);
             }

@@ -335,19 +335,19 @@ namespace AccessKontrol
 
         private void btnCihazTumunuSec_Click(object sender, EventArgs e)
         {
-            for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.RowCount; ++rowHandle)
+            for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.DataRowCount; ++rowHandle)
                 this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)1);
         }
 
         private void btnCihazTumunuKaldir_Click(object sender, EventArgs e)
         {
-            for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.RowCount; ++rowHandle)
+            for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.DataRowCount; ++rowHandle)
                 this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)0);
         }
 
         private void btnCihazDigerleriniSec_Click(object sender, EventArgs e)
         {
-            for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.RowCount; ++rowHandle)
+            for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.DataRowCount; ++rowHandle)
             {
                 if (this.grdCihazListesiIc.GetRowCellValue(rowHandle, "Secim").ToString() == "1")
                     this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)0);
