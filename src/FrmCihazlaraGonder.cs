@@ -195,9 +195,10 @@ namespace AccessKontrol
                             // the open call made before the transfers paired with a close call.
                             FrmAnaMenu.CihazYardim.CihaziAcKapa(ChzId, false, Chz_Tip, Chz_SeriNo);
                             FrmAnaMenu.CihazYardim.CihazlariKapat();
-                            // This runs after both the connected and the not-connected branch, so
-                            // it is the last status this row shows.
-                            grdCihazListesiIc.SetFocusedRowCellValue("Islem", "Tamamlandı");
+                            // This runs only when the connection succeeded, so a row that could
+                            // not be reached keeps its Bağlanılamadı status.
+                            if (grdCihazListesiIc.GetFocusedRowCellValue("Islem").ToString() != "Bağlanılamadı")
+                                grdCihazListesiIc.SetFocusedRowCellValue("Islem", "Tamamlandı");
                             grdCihazListesi.Refresh();
                             
                         }
