@@ -24,8 +24,8 @@ namespace AccessKontrol
             if (e.Button.Index == 1)
             {
                 // Nothing happens unless a source personnel is selected, meaning the value is
-                // neither null nor DBNull.
-                if (cbPersonelListesi.EditValue != null && cbPersonelListesi.EditValue != DBNull.Value)
+                // neither null nor DBNull, and it differs from the target personnel.
+                if (cbPersonelListesi.EditValue != null && cbPersonelListesi.EditValue != DBNull.Value && Convert.ToInt32(cbPersonelListesi.EditValue) != Convert.ToInt32(SeciliPersonelId))
                 {
                     if (ClsUyari.Soru("Seçili Personelin Mevcut Ayarları Silinerek, " + cbPersonelListesi.Text.ToUpper() + " 'ın Güvenlik Ayarları Atanacaktır. Eminmisiniz ?", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
@@ -74,6 +74,7 @@ namespace AccessKontrol
 
                             oFactory.ExecuteNonQuery(CommandType.Text, "Insert INTO M_Guvenlik (Gvn_PrsId,Gvn_GrupAdi,Gvn_ObjeAd,Gvn_ObjeBaslik,Gvn_Yazdir,Gvn_KGoruntuleme,Gvn_KEkleme,Gvn_KSilme,Gvn_KDuzenleme,Gvn_BGoruntuleme,Gvn_BEkleme,Gvn_BSilme,Gvn_BDuzenleme,Gvn_LYazdir,Gvn_LGoruntuleme,Gvn_LEkleme,Gvn_LSilme,Gvn_LDuzenleme) VALUES (@Gvn_PrsId,@Gvn_GrupAdi,@Gvn_ObjeAd,@Gvn_ObjeBaslik,@Gvn_Yazdir,@Gvn_KGoruntuleme,@Gvn_KEkleme,@Gvn_KSilme,@Gvn_KDuzenleme,@Gvn_BGoruntuleme,@Gvn_BEkleme,@Gvn_BSilme,@Gvn_BDuzenleme,@Gvn_LYazdir,@Gvn_LGoruntuleme,@Gvn_LEkleme,@Gvn_LSilme,@Gvn_LDuzenleme)", ePerArray);
                         }
+                        vData.Close();
 
                         // The wait dialog stays up for the whole delete-and-copy and is closed
                         // after the last insert.
