@@ -48,6 +48,7 @@ namespace AccessKontrol
         /// </summary>
         private DevExpress.Utils.WaitDialogForm dlg;
         private int KontrolSayisi = 0;
+        private int TalimatId = 0;
 
         #region | New Metod |
 
@@ -248,6 +249,7 @@ namespace AccessKontrol
         /// </summary>
         private void btnKapiyiAc_Click(object sender, EventArgs e)
         {
+            SeciliCihazId = 0;
             for (int i = 0; i < grdCihazListesiIc.RowCount; i++)
             {
                 if (grdCihazListesiIc.GetRowCellValue(i, "Secim").ToString() == "1")
@@ -339,6 +341,7 @@ namespace AccessKontrol
                         dt.Rows.Add(dr);
 
                         decimal sonuc = oFactory.Fc_Kaydet(dt, Araclar.DBHelper.RecMode.yeni, "Select * From P_Talimatlar Where Oto_Id=-1");
+                        TalimatId = Convert.ToInt32(sonuc);
                         // Resetting the counter makes the first tick open the wait dialog and
                         // restarts the 40-tick limit.
                         KontrolSayisi = 0;
@@ -388,7 +391,7 @@ namespace AccessKontrol
                 }
                 else
                 {
-                    if (txtZiyaretciListesi.EditValue != null)
+                    if (!string.IsNullOrEmpty(Convert.ToString(txtZiyaretciListesi.EditValue)))
                     {
                         DtGecisKaydi.Rows[0]["Gcs_PrsId"] = txtZiyaretciListesi.EditValue;
                         DtGecisKaydi.Rows[0]["Gcs_AdSoyad"] = txtZiyaretciListesi.Text;
@@ -511,7 +514,7 @@ namespace AccessKontrol
             }
             else
             {
-                object Gcs_Id = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.genel, "Oto_KayitId", "P_Talimatlar");
+                object Gcs_Id = Araclar.Getir.GetData(Araclar.Getir.GetDataMod.genel, "Oto_KayitId", "P_Talimatlar", "Oto_Id=" + TalimatId);
 
                 // A non-null Oto_KayitId means the server has logged the passage and written its
                 // id back.
@@ -523,9 +526,11 @@ namespace AccessKontrol
                     AnaForm.BolgeListesiniYukle();
                     AnaForm.PersonelDurumlariniYukle();
                     GecisKaydiniYukle();
-                    // The read above has no filter, so the table is emptied after the answer is
-                    // taken. A row left behind would be read as the next trigger's answer.
-                    oFactory.ExecuteNonQuery(CommandType.Text, "Delete From P_Talimatlar");
+                    // This form's instruction row is removed after the answer is taken.
+                    Araclar.DBHelper.Parameters[] pm = new Araclar.DBHelper.Parameters[1];
+                    pm[0].ParamName = "@Oto_Id";
+                    pm[0].ParamValue = TalimatId;
+                    oFactory.ExecuteNonQuery(CommandType.Text, "Delete From P_Talimatlar Where Oto_Id=@Oto_Id", pm);
                     dlg.Dispose();
                 }
             }
