@@ -18,6 +18,7 @@ namespace AccessKontrol
         Araclar.DBHelper oFactory = new Araclar.DBHelper();
         private DataTable DtPersonelListesi, DtGrupListesi, DtSirketListesi,
                           DtBolumListesi, DtDepartmanListesi, DtKullanilanlar;
+        private int YeniKayitSayaci;
         #endregion
 
         #region Default
@@ -193,11 +194,10 @@ namespace AccessKontrol
                             {
                                 if (BirimKayitIlk[j] != string.Empty)
                                 {
-                                    // Trailing tabs and the '\r' left over from the '\n' split are
-                                    // removed, and the line is then split on both separators.
-                                    // Empty cells at the end of a line are removed as well, so
-                                    // such a line has fewer parts and fails the count check below.
-                                    string[] BirimKayitIkinci = BirimKayitIlk[j].TrimEnd('\t', '\r', '\t').Split('\r', '\t');
+                                    // The '\r' left over from the '\n' split is removed, and the
+                                    // line is then split on both separators. Empty cells at the
+                                    // end of a line are kept as empty parts.
+                                    string[] BirimKayitIkinci = BirimKayitIlk[j].TrimEnd('\r').Split('\r', '\t');
                                     // A pasted line must have exactly as many cells as there are
                                     // visible grid columns minus the first three: status, picture
                                     // and user id, which are fixed at the left. Cell i goes to
@@ -248,16 +248,16 @@ namespace AccessKontrol
                                                         {
                                                             DataRow dr = DtGrupListesi.NewRow();
                                                             // An unknown name gets a temporary ID of "Y" plus
-                                                            // the grid row count, for example "Y4", and Durum 1
+                                                            // a running counter, for example "Y4", and Durum 1
                                                             // (new). btnKaydet inserts the record and replaces
                                                             // this text with the real identity everywhere it was
                                                             // used. Later rows with the same name reuse it
                                                             // through the Max(ID) lookup above.
-                                                            dr["ID"] = "Y" + grdPersonelListesiIc.RowCount;
+                                                            dr["ID"] = "Y" + (++YeniKayitSayaci);
                                                             dr["Grp_Adi"] = GrupAdi;
                                                             dr["Durum"] = 1;
                                                             DtGrupListesi.Rows.Add(dr);
-                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], "Y" + grdPersonelListesiIc.RowCount);
+                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], dr["ID"]);
                                                         }
                                                     }
                                                 }
@@ -287,11 +287,11 @@ namespace AccessKontrol
                                                         else
                                                         {
                                                             DataRow dr = DtSirketListesi.NewRow();
-                                                            dr["ID"] = "Y" + grdPersonelListesiIc.RowCount;
+                                                            dr["ID"] = "Y" + (++YeniKayitSayaci);
                                                             dr["Srk_Adi"] = KurumAdi;
                                                             dr["Durum"] = 1;
                                                             DtSirketListesi.Rows.Add(dr);
-                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], "Y" + grdPersonelListesiIc.RowCount);
+                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], dr["ID"]);
                                                         }
                                                     }
                                                 }
@@ -321,11 +321,11 @@ namespace AccessKontrol
                                                         else
                                                         {
                                                             DataRow dr = DtBolumListesi.NewRow();
-                                                            dr["ID"] = "Y" + grdPersonelListesiIc.RowCount;
+                                                            dr["ID"] = "Y" + (++YeniKayitSayaci);
                                                             dr["Blm_Adi"] = BirimAdi;
                                                             dr["Durum"] = 1;
                                                             DtBolumListesi.Rows.Add(dr);
-                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], "Y" + grdPersonelListesiIc.RowCount);
+                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], dr["ID"]);
                                                         }
                                                     }
                                                 }
@@ -355,11 +355,11 @@ namespace AccessKontrol
                                                         else
                                                         {
                                                             DataRow dr = DtDepartmanListesi.NewRow();
-                                                            dr["ID"] = "Y" + grdPersonelListesiIc.RowCount;
+                                                            dr["ID"] = "Y" + (++YeniKayitSayaci);
                                                             dr["Dpt_Adi"] = DepartmanAdi;
                                                             dr["Durum"] = 1;
                                                             DtDepartmanListesi.Rows.Add(dr);
-                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], "Y" + grdPersonelListesiIc.RowCount);
+                                                            grdPersonelListesiIc.SetRowCellValue(rH, grdPersonelListesiIc.VisibleColumns[i + 3], dr["ID"]);
                                                         }
                                                     }
                                                 }
@@ -487,6 +487,7 @@ namespace AccessKontrol
                     // are created as AKTİF with Grp_Izin 1. The company, section and department
                     // inserts below store only the name.
                     DtGrupListesi.Rows[j]["ID"] = oFactory.ExecuteScalar(CommandType.Text, "insert into P_Gruplar (Grp_Adi,Grp_Durum,Grp_Izin) VALUES ('" + DtGrupListesi.Rows[j]["Grp_Adi"].ToString().Replace("'", "''") + "','AKTİF',1); SELECT SCOPE_IDENTITY()".ToString());
+                    DtGrupListesi.Rows[j]["Durum"] = 0;
                     for (int s = 0; s < personelAr.Length; s++)
                     {
                         personelAr[s]["GrupId"] = DtGrupListesi.Rows[j]["ID"];
@@ -500,6 +501,7 @@ namespace AccessKontrol
                 {
                     var personelAr = DtPersonelListesi.Select("SirketId='" + DtSirketListesi.Rows[j]["ID"] + "'");
                     DtSirketListesi.Rows[j]["ID"] = oFactory.ExecuteScalar(CommandType.Text, "insert into P_Sirketler (Srk_Adi) VALUES ('" + DtSirketListesi.Rows[j]["Srk_Adi"].ToString().Replace("'", "''") + "'); SELECT SCOPE_IDENTITY()".ToString());
+                    DtSirketListesi.Rows[j]["Durum"] = 0;
                     for (int s = 0; s < personelAr.Length; s++)
                     {
                         personelAr[s]["SirketId"] = DtSirketListesi.Rows[j]["ID"];
@@ -513,6 +515,7 @@ namespace AccessKontrol
                 {
                     var personelAr = DtPersonelListesi.Select("BolumId='" + DtBolumListesi.Rows[j]["ID"] + "'");
                     DtBolumListesi.Rows[j]["ID"] = oFactory.ExecuteScalar(CommandType.Text, "insert into P_Bolumler (Blm_Adi) VALUES ('" + DtBolumListesi.Rows[j]["Blm_Adi"].ToString().Replace("'", "''") + "'); SELECT SCOPE_IDENTITY()".ToString());
+                    DtBolumListesi.Rows[j]["Durum"] = 0;
                     for (int s = 0; s < personelAr.Length; s++)
                     {
                         personelAr[s]["BolumId"] = DtBolumListesi.Rows[j]["ID"];
@@ -526,6 +529,7 @@ namespace AccessKontrol
                 {
                     var personelAr = DtPersonelListesi.Select("DepartmanId='" + DtDepartmanListesi.Rows[j]["ID"] + "'");
                     DtDepartmanListesi.Rows[j]["ID"] = oFactory.ExecuteScalar(CommandType.Text, "insert into P_Departmanlar (Dpt_Adi) VALUES ('" + DtDepartmanListesi.Rows[j]["Dpt_Adi"].ToString().Replace("'", "''") + "'); SELECT SCOPE_IDENTITY()".ToString());
+                    DtDepartmanListesi.Rows[j]["Durum"] = 0;
                     for (int s = 0; s < personelAr.Length; s++)
                     {
                         personelAr[s]["DepartmanId"] = DtDepartmanListesi.Rows[j]["ID"];
@@ -554,7 +558,7 @@ namespace AccessKontrol
                     if (!string.IsNullOrEmpty(DtPersonelListesi.Rows[i]["Prs_Resim"].ToString()))
                         oPrm[6].ParamValue = DtPersonelListesi.Rows[i]["Prs_Resim"];
                     else
-                        oPrm[6].ParamValue = SqlDbType.VarBinary;
+                        oPrm[6].ParamValue = System.Data.SqlTypes.SqlBinary.Null;
                     oPrm[7].ParamName = "@Prs_DogumTarihi";
                     if (!string.IsNullOrEmpty(DtPersonelListesi.Rows[i]["Prs_DogumTarihi"].ToString()))
                         oPrm[7].ParamValue = Convert.ToDateTime(DtPersonelListesi.Rows[i]["Prs_DogumTarihi"]);
