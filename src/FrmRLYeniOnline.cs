@@ -1225,11 +1225,11 @@ namespace AccessKontrol
                                         else
                                         {
                                             bool ParmakYetkiKontrol = false;
-                                            // This call passes the device code itself. So the
-                                            // capacity check runs for device codes 1 and 4, which
-                                            // both give 1, and never for code 2. A full zone is
-                                            // refused with 14.
-                                            if (CihazIsleviniGetir(Convert.ToInt32(CihazIslevi)) == 1) //Giriş ise doluluk kontrolüne bak
+                                            // The capacity check runs for device codes 1 and 4,
+                                            // which both give 1, never for code 2, and for code 3
+                                            // when the person enters. A full zone is refused with
+                                            // 14.
+                                            if (CihazIsleviniGetir(Convert.ToInt32(PersonelBilgileri.Rows[0]["Prs_Id"])) == 1) //Giriş ise doluluk kontrolüne bak
                                             {
                                                 if (Getir.BolgeDoldumu(Convert.ToInt32(BolgeId)))
                                                     ParmakYetkiKontrol = true;

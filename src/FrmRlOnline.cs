@@ -154,7 +154,7 @@ namespace AccessKontrol
                     listener.ReceiveHandler += new Riss.Devices.ReceiveHandler(Rl_OnlineGecisTetigi);
                     BaglantiDurumu = listener.OpenListen();
                 }
-                catch { BaglantiDurumu = true; }
+                catch { BaglantiDurumu = false; }
             }
         }
 
@@ -792,7 +792,7 @@ namespace AccessKontrol
                             else
                             {
                                 bool BolgeDolu = false;
-                                if (CihazIsleviniGetir(Convert.ToInt32(CihazIslevi)) == 1)
+                                if (CihazIsleviniGetir(Convert.ToInt32(Prs.Rows[0]["Prs_Id"])) == 1)
                                 {
                                     if (Araclar.Getir.BolgeDoldumu(Convert.ToInt32(BolgeId))) BolgeDolu = true;
                                 }
