@@ -56,6 +56,8 @@ namespace AccessKontrol
             {
                 StOnlineComPortlar[j].CihazCikar(_CihazSiraNo);
             }
+            // A listener whose last reader was removed has disposed itself and closed its port.
+            StOnlineComPortlar.RemoveAll(f => f.IsDisposed);
         }
 
         public static bool KapiTetikle(int CihazId)

@@ -305,10 +305,11 @@ namespace AccessKontrol
 
                 #region -- Okunacak Cihazı Belirleme --
 
-                // If no device carries Bu, index 0 is polled and no flag is moved. Otherwise the
-                // flag passes to the next device, wrapping from the last to the first, so each
-                // tick polls one reader in list order.
+                // If no device carries Bu, index 0 is polled and the flag is placed on the next
+                // device. Otherwise the flag passes to the next device, wrapping from the last to
+                // the first, so each tick polls one reader in list order.
                 int i = 0;
+                bool _Bulundu = false;
                 for (int a = 0; a < StCihazlar.Count; a++)
                 {
                     if (StCihazlar[a].Bu)
@@ -324,8 +325,13 @@ namespace AccessKontrol
                         {
                             StCihazlar[i + 1].Bu = true;
                         }
+                        _Bulundu = true;
                         break;
                     }
+                }
+                if (!_Bulundu && StCihazlar.Count > 1)
+                {
+                    StCihazlar[1].Bu = true;
                 }
                 #endregion
 
@@ -1025,11 +1031,9 @@ namespace AccessKontrol
                                             {
                                                 #region -- Limit Dolumu Kontrolleri --
 
-                                                // The overload without arguments always returns 1,
-                                                // because both of its arguments are zero. So the
-                                                // zone-full check runs for every reader, exit
-                                                // readers included.
-                                                if (CihazIsleviniGetir() == 1)
+                                                // The zone-full check runs only when the read counts
+                                                // as an entry for this person and reader.
+                                                if (CihazIsleviniGetir(Convert.ToInt32(_PersonelBilgileri.Rows[0]["Prs_Id"]), StCihazlar[i].CihazIslevi, StCihazlar[i].BolgeId) == 1)
                                                 {
                                                     // BolgeDoldumu returning true refuses with 14, even
                                                     // though every permission check above passed.
@@ -1135,6 +1139,10 @@ namespace AccessKontrol
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && StOnlinePortu != null)
+            {
+                StOnlinePortu.Close();
             }
             base.Dispose(disposing);
         }
