@@ -303,7 +303,7 @@ namespace AccessKontrol
                 else
                 {
                     lblBitisUyari.Visible = false;
-                    pgTarihSecimi.AllowNext = true;
+                    pgTarihSecimi.AllowNext = txtBaslangicTarihi.DateTime >= ClsAktif.Simdi.AddDays(-1);
                 }
             }
             // Same recomputation after an end date change.
@@ -329,11 +329,10 @@ namespace AccessKontrol
             int xCumartesi = 0;
             int xPazar = 0;
 
-            // Counts each day from the start date up to, but not including, the end date. For
-            // example, Monday 1st to Monday 8th gives i = 0..6: seven days, one of each weekday,
-            // with the end day itself not counted. The loop only stops when AddDays(i) lands
-            // exactly on the end DateTime, so both dates must differ by whole days.
-            for (int i = 0; txtBaslangicTarihi.DateTime.AddDays(i) != txtBitisTarihi.DateTime; i++)
+            // Counts each day from the start date up to and including the end date. For
+            // example, Monday 1st to Sunday 7th gives i = 0..6: seven days, one of each weekday.
+            // The loop stops once AddDays(i) passes the end DateTime.
+            for (int i = 0; txtBaslangicTarihi.DateTime.AddDays(i) <= txtBitisTarihi.DateTime; i++)
             {
                 string Gun;
                 // "dddd" is formatted with the current culture, and the names below are Turkish.
@@ -428,7 +427,9 @@ namespace AccessKontrol
 
             // Walks every loaded row whatever its Secim value, so these lists hold all devices of
             // the chosen regions. For example, devices 12 and 15 give "12,15". The fields are
-            // appended to, not cleared, here.
+            // cleared first, then appended to.
+            SeciliCihazlar = "";
+            SeciliCihazAdlari = "";
             for (int i = 0; i < grdCihazListesiIc.DataRowCount; i++)
             {
                 SeciliCihazlar = SeciliCihazlar + (grdCihazListesiIc.GetRowCellValue(i, "Chz_Id")).ToString() + ",";
