@@ -26,10 +26,14 @@ namespace AccessKontrol
                     return;
                 }
                 var kardno = Araclar.Getir.GetData(Getir.GetDataMod.Obje, "Krt_No", "P_ZiyaretKartlar", "Krt_UserId=" + userId.ToString(CultureInfo.InvariantCulture));
-                // When no card row matches the visitor, the field keeps its previous text.
+                // When no card row matches the visitor, the field is cleared.
                 if (kardno != null && kardno != DBNull.Value)
                 {
                     txtKartNo.Text = kardno.ToString();
+                }
+                else
+                {
+                    txtKartNo.Text = string.Empty;
                 }
 
             }
