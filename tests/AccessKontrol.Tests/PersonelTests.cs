@@ -253,7 +253,10 @@ namespace AccessKontrol.Tests
                 int resim = izgara.Columns.Cast<DataGridViewColumn>().Single(c => c is DataGridViewImageColumn).Index;
                 Assert.All(izgara.Rows.Cast<DataGridViewRow>().Skip(1), r => Assert.Equal(new System.Drawing.Size(1, 1), ((System.Drawing.Image)r.Cells[resim].FormattedValue).Size));
                 Cagir(frm, "btnKaydet_Click", frm, EventArgs.Empty);
+                // İkinci kayıt ne kişiyi ne yeni grubu yeniden ekler
+                Cagir(frm, "btnKaydet_Click", frm, EventArgs.Empty);
             }
+            Assert.Equal(1, Convert.ToInt32(Deger("Select Count(*) From P_Gruplar Where Grp_Adi='Vardiya'")));
             DataRow r = Db.DataAdapter(CommandType.Text, "Select * From M_Personeller Where Prs_Ad='Zeki'").Tables[0].Rows[0];
             Assert.Equal("Vardiya", Deger("Select Grp_Adi From P_Gruplar Where Grp_Id=" + r["Prs_GrupId"]));
             Assert.Equal(1, Convert.ToInt32(r["Prs_SirketId"]));

@@ -121,10 +121,12 @@ namespace AccessKontrol.Tests
             using (var d = new Diyaloglar(DialogResult.OK))
             using (FrmAnaMenu ana = Kur(d, 0, aile, port))
             {
+                // Bölgede anti-passback açık, cihaz "Ek Cihaz" (4): bölge dışındaki Ali'nin girişi geçer.
+                Sql("Update P_Bolgeler Set Blg_Anti=1");
+                Sql("Update M_Cihazlar Set Chz_Islev=4");
                 var v = Alan<GridView>(ana, "grdCihazListesiIc");
                 v.FocusedRowHandle = 0;
-                // SC805 yalnız "tümünü aç" ile bağlanır (seçileni aç onu kapsamaz).
-                Cagir(ana, aile == "SC805" ? "btnTumBaglantiAc_ItemClick" : "btnSecilenBaglantiAc_ItemClick", null, null);
+                Cagir(ana, "btnSecilenBaglantiAc_ItemClick", null, null);
                 Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "1"), "bağlantı açılmadı");
 
                 string adres = Depo.TcpAdres("127.0.0.1", port);
@@ -139,7 +141,7 @@ namespace AccessKontrol.Tests
                 Assert.Equal(1, Depo.Oku(adres, t => t.Cagrilar.Count(c => c.Islem == "KapiAc")));
 
                 KapiDurumlariDoner(ana);
-                Cagir(ana, "btnTumBaglantiKapat_ItemClick", null, null);
+                Cagir(ana, "btnSecilenBaglantiKapat_ItemClick", null, null);
                 Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "0"), "bağlantı kapanmadı");
             }
         }
