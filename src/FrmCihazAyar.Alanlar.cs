@@ -139,7 +139,7 @@ namespace AccessKontrol
         #region Cihaz Bilgileri
         /// <summary>
         /// CihazSayisalBilgileriAl listesini ailenin sırasıyla okur. Sayaçlar, seri no ve yazılım
-        /// ClsCihazDll.4.cs'teki açıklamalara göre; ZK ve ZK 1.0.7.9 v1'de 13 dil, 14 kilit süresi,
+        /// ClsCihazDll.KullaniciSilmeVeSayilar.cs'teki açıklamalara göre; ZK ve ZK 1.0.7.9 v1'de 13 dil, 14 kilit süresi,
         /// 15 saat, 18 uyarı sesi, 19 ses yüksekliği, 20 gateway, 21 alt ağ maskesi (FrmCihazAyarSetle
         /// gibi). ZK 1.0.7.9'da terminalin parametre dizisi (ilki kullanıcı sayısı) başa geldiğinden
         /// sonraki değerler dizinin sonundan sayılır. Değeri olmayan alan olduğu gibi kalır; IP, ID

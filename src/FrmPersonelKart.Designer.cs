@@ -803,11 +803,11 @@ namespace AccessKontrol
             this.txtParmak04.Name = "txtParmak04";
             this.txtParmak04.Properties.AllowFocused = false;
             this.txtParmak04.Properties.AutoHeight = false;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeKimlikBilgileri();
+            this.InitializeIletisimVeKullanici();
+            this.InitializeGecisListesi();
+            this.InitializeSayfalar();
+            this.InitializeCihazSecimi();
         }
     }
 }

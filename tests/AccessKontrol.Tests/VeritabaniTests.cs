@@ -44,7 +44,7 @@ namespace AccessKontrol.Tests
         {
             VeritabaniKur();
             var db = new DBHelper();
-            // FrmAnaMenu.3.cs'deki gibi: şema sorgusuyla alınan tabloya satır eklenip kaydedilir
+            // FrmAnaMenu.Komutlar.cs'deki gibi: şema sorgusuyla alınan tabloya satır eklenip kaydedilir
             DataTable loT1 = db.DataAdapter(CommandType.Text, "Select * From M_Gecisler Where Gcs_ID=-1").Tables[0];
             DataRow r = loT1.NewRow(); r["Gcs_Tipi"] = 1; r["Gcs_Tarih"] = DateTime.Now; loT1.Rows.Add(r);
             decimal Id = db.Fc_Kaydet(loT1, DBHelper.RecMode.RecInsert, "Select * From M_Gecisler Where Gcs_Id=-1");

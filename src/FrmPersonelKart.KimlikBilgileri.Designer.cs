@@ -3,7 +3,7 @@ namespace AccessKontrol
     partial class FrmPersonelKart
     {
         #region Region Windows Form Designer generated code
-        private void InitializeComponentPart2()
+        private void InitializeKimlikBilgileri()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmPersonelKart));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();

@@ -2,7 +2,7 @@ namespace AccessKontrol
 {
     partial class FrmPersonelKart
     {
-        private void InitializeComponentPart5()
+        private void InitializeSayfalar()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmPersonelKart));
             DevExpress.Utils.SuperToolTip superToolTip52 = new DevExpress.Utils.SuperToolTip();

@@ -4,7 +4,7 @@ namespace AccessKontrol
 {
 	partial class FrmPersonelKart
 	{
-		private void InitializeComponentPart6()
+		private void InitializeCihazSecimi()
 		{
 			this.gridColumn21.VisibleIndex = 1;
 			this.gridColumn21.Width = 140;

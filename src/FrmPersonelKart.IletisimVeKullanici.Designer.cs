@@ -7,7 +7,7 @@ namespace AccessKontrol
 {
     public partial class FrmPersonelKart : DevExpress.XtraEditors.XtraForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeIletisimVeKullanici()
         {
             // 
             // txtSirketId

@@ -2,7 +2,7 @@ namespace AccessKontrol
 {
     public partial class FrmPersonelKart : DevExpress.XtraEditors.XtraForm
     {
-    private void InitializeComponentPart4()
+    private void InitializeGecisListesi()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmPersonelKart));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
