@@ -302,7 +302,7 @@ namespace AccessKontrol
                             // every code-26 write in this branch.
                             Array.Copy(BitConverter.GetBytes(21), 0, value, 0, 4);
                             Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 4, 4);
-                            keyObj = (object)value;
+                            keyObj = value;
                             bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                             if (result)
                             {
@@ -497,7 +497,7 @@ namespace AccessKontrol
                                 // text records false without writing.
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -523,7 +523,7 @@ namespace AccessKontrol
                                 byte[] value = new byte[8];
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -575,7 +575,7 @@ namespace AccessKontrol
                                 // before the netmask step.
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -601,7 +601,7 @@ namespace AccessKontrol
                                 byte[] value = new byte[8];
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -627,7 +627,7 @@ namespace AccessKontrol
                                 byte[] value = new byte[8];
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -653,7 +653,7 @@ namespace AccessKontrol
                                 byte[] value = new byte[8];
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -679,7 +679,7 @@ namespace AccessKontrol
                                 byte[] value = new byte[8];
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -705,7 +705,7 @@ namespace AccessKontrol
                                 byte[] value = new byte[8];
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -731,7 +731,7 @@ namespace AccessKontrol
                                 byte[] value = new byte[8];
                                 Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                                 Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                                keyObj = (object)value;
+                                keyObj = value;
                                 bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                                 if (result)
                                 {
@@ -804,7 +804,7 @@ namespace AccessKontrol
                             byte[] value = new byte[8];
                             Array.Copy(BitConverter.GetBytes(3), 0, value, 0, 4);
                             Array.Copy(BitConverter.GetBytes(valueInt), 0, value, 0 + 4 * 1, 4);
-                            keyObj = (object)value;
+                            keyObj = value;
                             bool result = deviceConnection.SetProperty((DeviceProperty)26, valObj, device, keyObj);
                             if (result)
                             {

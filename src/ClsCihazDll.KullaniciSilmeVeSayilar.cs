@@ -381,10 +381,10 @@ namespace AccessKontrol
                     }
 
                     string optionName = "DeviceID";
-                    string vvvvalue = "";
-                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out vvvvalue))
+                    string secenekDegeri = "";
+                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out secenekDegeri))
                     {
-                        kKOn.Add(vvvvalue);
+                        kKOn.Add(secenekDegeri);
                     }
                     else
                     {
@@ -404,10 +404,10 @@ namespace AccessKontrol
 
 
                     optionName = "VOLUME";
-                    vvvvalue = "";
-                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out vvvvalue))
+                    secenekDegeri = "";
+                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out secenekDegeri))
                     {
-                        kKOn.Add(vvvvalue);
+                        kKOn.Add(secenekDegeri);
                     }
                     else
                     {
@@ -417,10 +417,10 @@ namespace AccessKontrol
                     }
 
                     optionName = "GATEIPAddress";
-                    vvvvalue = "";
-                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out vvvvalue))
+                    secenekDegeri = "";
+                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out secenekDegeri))
                     {
-                        kKOn.Add(vvvvalue);
+                        kKOn.Add(secenekDegeri);
                     }
                     else
                     {
@@ -428,10 +428,10 @@ namespace AccessKontrol
                     }
 
                     optionName = "NetMask"; 
-                    vvvvalue = "";
-                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out vvvvalue))
+                    secenekDegeri = "";
+                    if (MagicPassCihaz.GetSysOption(Convert.ToInt32(cihazID), optionName, out secenekDegeri))
                     {
-                        kKOn.Add(vvvvalue);
+                        kKOn.Add(secenekDegeri);
                     }
                     else
                     {
@@ -477,7 +477,7 @@ namespace AccessKontrol
                     }
 
                     //Cihaz Sürümü
-                    value = (object)67;
+                    value = 67;
                     // value is passed by ref, so the number set just before goes in with the call.
                     // The result is used only when the call returns true.
                     bool ikinci = deviceConnection.GetProperty(DeviceProperty.DeviceProductKey, val, ref device, ref value);
@@ -491,7 +491,7 @@ namespace AccessKontrol
                     }
 
                     //Biyometrik Sürüm
-                    value = (object)63;
+                    value = 63;
                     bool ucuncu = deviceConnection.GetProperty(DeviceProperty.BaseInfo, val, ref device, ref value);
                     if (ucuncu)
                     {
@@ -526,7 +526,7 @@ namespace AccessKontrol
                         // the end of this branch.
                         bool start = deviceConnection.SetProperty(DeviceProperty.DeviceExtended, val, device, value);
 
-                        value = (object)72;
+                        value = 72;
 
 
                         test = deviceConnection.GetProperty(DeviceProperty.DeviceProductInfo, val, ref device, ref value);
@@ -877,7 +877,7 @@ namespace AccessKontrol
                 {
                     object val = new object();
                     object value = new object();
-                    value = (object)1L;
+                    value = 1L;
 
                     try
                     {
@@ -885,7 +885,7 @@ namespace AccessKontrol
 
                         // From here on val holds 0ul, and the finally block passes that same val
                         // when resetting DeviceExtended.
-                        val = (object)0ul;
+                        val = 0ul;
                         basarili = deviceConnection.GetProperty(DeviceProperty.Enrolls, val, ref device, ref value);
                         if (basarili)
                         {
@@ -910,7 +910,7 @@ namespace AccessKontrol
                     catch { }
                     finally
                     {
-                        value = (object)0L;
+                        value = 0L;
                         deviceConnection.SetProperty(DeviceProperty.DeviceExtended, val, device, value);
                     }
                 }

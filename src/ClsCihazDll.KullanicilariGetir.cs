@@ -269,14 +269,14 @@ namespace AccessKontrol
                 {
                     object idx = new object();
                     object plOut = new object();
-                    plOut = (object)1L;
+                    plOut = 1L;
                     try
                     {
                         bool bSuccess = deviceConnection.SetProperty(Riss.Devices.DeviceProperty.EnableDisableRealTimeEvent, idx, device, plOut);
                         {
                             // With index 0, reading the User property returns every user as a
                             // List<Riss.Devices.User> in plOut.
-                            idx = (object)0UL;
+                            idx = 0UL;
                             bSuccess = deviceConnection.GetProperty(Riss.Devices.DeviceProperty.User, idx, ref device, ref plOut);
                             if (bSuccess)
                             {
@@ -358,7 +358,7 @@ namespace AccessKontrol
                     {
                         // This runs in finally, so real-time events are switched off again even
                         // when reading throws partway through.
-                        plOut = (object)0L;
+                        plOut = 0L;
                         bool bSuccess = deviceConnection.SetProperty(Riss.Devices.DeviceProperty.EnableDisableRealTimeEvent, idx, device, plOut);
                     }
                 }

@@ -45,8 +45,8 @@ namespace AccessKontrol
                     this.DtPersonel.Rows[index1]["YuzVarmi"] = 0;
                 for (int index2 = 0; index2 < 10; ++index2)
                 {
-                    string columnName1 = "Prs_Parmak0" + (object)index2;
-                    string columnName2 = "Parmak0" + (object)index2 + "Varmi";
+                    string columnName1 = "Prs_Parmak0" + index2;
+                    string columnName2 = "Parmak0" + index2 + "Varmi";
                     if (this.DtPersonel.Rows[index1][columnName1] != DBNull.Value && this.DtPersonel.Rows[index1][columnName1] != null)
                         this.DtPersonel.Rows[index1][columnName2] = 1;
                     else
@@ -78,34 +78,34 @@ namespace AccessKontrol
         }
         private void SirketListesiniYukle()
         {
-            this.txtSirketId.Properties.DataSource = (object)this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Sirketler").Tables[0];
+            this.txtSirketId.Properties.DataSource = this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Sirketler").Tables[0];
         }
 
         private void BolumListesiniYukle()
         {
-            this.txtBolumId.Properties.DataSource = (object)this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Bolumler").Tables[0];
+            this.txtBolumId.Properties.DataSource = this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Bolumler").Tables[0];
         }
 
         private void DepartmanListesiniYukle()
         {
-            this.txtDepartmanId.Properties.DataSource = (object)this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Departmanlar").Tables[0];
+            this.txtDepartmanId.Properties.DataSource = this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Departmanlar").Tables[0];
         }
 
         private void GrupListesiniYukle()
         {
-            this.txtGrupId.Properties.DataSource = (object)this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Gruplar").Tables[0];
+            this.txtGrupId.Properties.DataSource = this.oFactory.DataAdapter(CommandType.Text, "Select * from P_Gruplar").Tables[0];
         }
         private void GecisleriYukle()
         {
-            this.grdPersonelGecisListesi.DataSource = (object)null;
-            DataTable dataTable = this.oFactory.DataAdapter(CommandType.Text, "Select * from S_Gecisler Where Gcs_PrsId=" + (object)this.FormPersonelId).Tables[0];
-            this.grdPersonelGecisListesi.DataSource = (object)dataTable;
+            this.grdPersonelGecisListesi.DataSource = null;
+            DataTable dataTable = this.oFactory.DataAdapter(CommandType.Text, "Select * from S_Gecisler Where Gcs_PrsId=" + this.FormPersonelId).Tables[0];
+            this.grdPersonelGecisListesi.DataSource = dataTable;
         }
 
         private void YetkileriYukle()
         {
-            this.grdGecisYetkileri.DataSource = (object)null;
-            this.DtGecisYetkileri = this.oFactory.DataAdapter(CommandType.Text, "Select *,'Secilmedi' As Ytk_Bolgeler,'Secilmedi' As Ytk_Cihazlar,0 As Secim From M_GecisYetkileri Where Ytk_PrsId=" + (object)this.FormPersonelId).Tables[0];
+            this.grdGecisYetkileri.DataSource = null;
+            this.DtGecisYetkileri = this.oFactory.DataAdapter(CommandType.Text, "Select *,'Secilmedi' As Ytk_Bolgeler,'Secilmedi' As Ytk_Cihazlar,0 As Secim From M_GecisYetkileri Where Ytk_PrsId=" + this.FormPersonelId).Tables[0];
             DataTable dataTable1 = this.oFactory.DataAdapter(CommandType.Text, "Select * From P_Bolgeler").Tables[0];
             DataTable dataTable2 = this.oFactory.DataAdapter(CommandType.Text, "Select Chz_Id, Chz_Adi From M_Cihazlar").Tables[0];
             for (int index = 0; index < this.DtGecisYetkileri.Rows.Count; ++index)
@@ -134,27 +134,27 @@ namespace AccessKontrol
                     str1 = str1.Substring(0, str1.Length - 1);
                 if (str2 != string.Empty)
                     str2 = str2.Substring(0, str2.Length - 1);
-                this.DtGecisYetkileri.Rows[index]["Ytk_Bolgeler"] = (object)str1;
-                this.DtGecisYetkileri.Rows[index]["Ytk_Cihazlar"] = (object)str2;
+                this.DtGecisYetkileri.Rows[index]["Ytk_Bolgeler"] = str1;
+                this.DtGecisYetkileri.Rows[index]["Ytk_Cihazlar"] = str2;
             }
-            this.grdGecisYetkileri.DataSource = (object)this.DtGecisYetkileri;
+            this.grdGecisYetkileri.DataSource = this.DtGecisYetkileri;
         }
 
         private void BolgeleriYukle()
         {
-            this.BolgeListesi.DataSource = (object)null;
+            this.BolgeListesi.DataSource = null;
             this.DtBolgeListesi = this.oFactory.DataAdapter(CommandType.Text, "SELECT * FROM P_Bolgeler").Tables[0];
-            this.BolgeListesi.DataSource = (object)this.DtBolgeListesi;
+            this.BolgeListesi.DataSource = this.DtBolgeListesi;
             this.BolgeListesi.ExpandAll();
         }
         private void BolgeListesiniYukle()
         {
             this.DtBulunduguBolge = this.oFactory.DataAdapter(CommandType.Text, "SELECT * FROM P_Bolgeler").Tables[0];
             DataRow row = this.DtBulunduguBolge.NewRow();
-            row["Blg_Id"] = (object)-1;
-            row["Blg_Adi"] = (object)"Dışarıda";
+            row["Blg_Id"] = -1;
+            row["Blg_Adi"] = "Dışarıda";
             this.DtBulunduguBolge.Rows.Add(row);
-            this.txtBulunduguBolge.Properties.DataSource = (object)this.DtBulunduguBolge;
+            this.txtBulunduguBolge.Properties.DataSource = this.DtBulunduguBolge;
         }
 
         private void CihazListesiniYukle(bool IlkYuklememi)
@@ -166,7 +166,7 @@ namespace AccessKontrol
                 if (string.IsNullOrEmpty(this.SeciliBolgeler))
                     return;
                 this.CihazListesiKomutMetni = "SELECT 0 As Secim, M_Cihazlar.Chz_Id, M_Cihazlar.Chz_Adi, M_Cihazlar.Chz_Islev, P_Bolgeler.Blg_Adi FROM M_Cihazlar LEFT JOIN P_Bolgeler ON M_Cihazlar.Chz_BlgId = P_Bolgeler.Blg_Id WHERE Chz_BlgId in (" + this.SeciliBolgeler + ")";
-                this.grdCihazListesi.DataSource = (object)this.oFactory.DataAdapter(CommandType.Text, this.CihazListesiKomutMetni).Tables[0];
+                this.grdCihazListesi.DataSource = this.oFactory.DataAdapter(CommandType.Text, this.CihazListesiKomutMetni).Tables[0];
                 this.grdCihazListesiIc.ExpandAllGroups();
                 this.SeciliCihazlariIsaretle();
             }
@@ -175,7 +175,7 @@ namespace AccessKontrol
                 if (string.IsNullOrEmpty(this.SeciliBolgeler))
                     return;
                 this.CihazListesiKomutMetni = "SELECT 1 As Secim, M_Cihazlar.Chz_Id, M_Cihazlar.Chz_Adi, M_Cihazlar.Chz_Islev, P_Bolgeler.Blg_Adi FROM M_Cihazlar LEFT JOIN P_Bolgeler ON M_Cihazlar.Chz_BlgId = P_Bolgeler.Blg_Id WHERE Chz_BlgId in (" + this.SeciliBolgeler + ")";
-                this.grdCihazListesi.DataSource = (object)this.oFactory.DataAdapter(CommandType.Text, this.CihazListesiKomutMetni).Tables[0];
+                this.grdCihazListesi.DataSource = this.oFactory.DataAdapter(CommandType.Text, this.CihazListesiKomutMetni).Tables[0];
                 this.grdCihazListesiIc.ExpandAllGroups();
             }
         }
@@ -187,7 +187,7 @@ namespace AccessKontrol
                 foreach (string str in strArray)
                 {
                     if (this.grdCihazListesiIc.GetRowCellValue(rowHandle, "Chz_Id").ToString() == str)
-                        this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)1);
+                        this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", 1);
                 }
             }
             this.grdCihazListesiIc.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.grdCihazListesiIc_CellValueChanged);
@@ -222,17 +222,17 @@ namespace AccessKontrol
             this.SetCheckedChildNodes(e.Node, e.Node.CheckState);
             this.SetCheckedParentNodes(e.Node, e.Node.CheckState);
             CalcCheckedNodesOperation operation = new CalcCheckedNodesOperation();
-            this.BolgeListesi.NodesIterator.DoOperation((TreeListOperation)operation);
+            this.BolgeListesi.NodesIterator.DoOperation(operation);
             this.UpdateList(operation);
             if (!string.IsNullOrEmpty(this.SeciliBolgeler))
             {
                 this.CihazListesiniYukle(false);
                 for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.RowCount; ++rowHandle)
-                    this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)1);
+                    this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", 1);
                 this.SeciliCihazlariBelirle();
             }
             else
-                this.grdCihazListesi.DataSource = (object)null;
+                this.grdCihazListesi.DataSource = null;
         }
         private void SetCheckedParentNodes(TreeListNode node, CheckState check)
         {
@@ -242,7 +242,7 @@ namespace AccessKontrol
             for (int index = 0; index < node.ParentNode.Nodes.Count; ++index)
             {
                 CheckState checkState = node.ParentNode.Nodes[index].CheckState;
-                if (!check.Equals((object)checkState))
+                if (!check.Equals(checkState))
                 {
                     flag = !flag;
                     break;
@@ -336,13 +336,13 @@ namespace AccessKontrol
         private void btnCihazTumunuSec_Click(object sender, EventArgs e)
         {
             for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.DataRowCount; ++rowHandle)
-                this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)1);
+                this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", 1);
         }
 
         private void btnCihazTumunuKaldir_Click(object sender, EventArgs e)
         {
             for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.DataRowCount; ++rowHandle)
-                this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)0);
+                this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", 0);
         }
 
         private void btnCihazDigerleriniSec_Click(object sender, EventArgs e)
@@ -350,9 +350,9 @@ namespace AccessKontrol
             for (int rowHandle = 0; rowHandle < this.grdCihazListesiIc.DataRowCount; ++rowHandle)
             {
                 if (this.grdCihazListesiIc.GetRowCellValue(rowHandle, "Secim").ToString() == "1")
-                    this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)0);
+                    this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", 0);
                 else
-                    this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", (object)1);
+                    this.grdCihazListesiIc.SetRowCellValue(rowHandle, "Secim", 1);
             }
         }
 
@@ -466,36 +466,36 @@ namespace AccessKontrol
             DataView dataView = this.BsPersonel.List as DataView;
             DataRowView addNew = dataView.AddNew();
             addNew["Prs_Tip"] = 1;
-            addNew["Prs_Durum"] = (object)"AKTİF";
-            addNew["Prs_Ad"] = (object)"Yeni";
-            addNew["Prs_Soyad"] = (object)"Personel";
-            addNew["Prs_CihazPrsAdi"] = (object)"Yeni Personel";
-            addNew["Prs_KullaniciAdi"] = (object)"Yeni Personel";
-            addNew["Prs_IseGirisTarihi"] = (object)ClsAktif.Simdi;
-            addNew["Prs_Kullanicimi"] = (object)0;
+            addNew["Prs_Durum"] = "AKTİF";
+            addNew["Prs_Ad"] = "Yeni";
+            addNew["Prs_Soyad"] = "Personel";
+            addNew["Prs_CihazPrsAdi"] = "Yeni Personel";
+            addNew["Prs_KullaniciAdi"] = "Yeni Personel";
+            addNew["Prs_IseGirisTarihi"] = ClsAktif.Simdi;
+            addNew["Prs_Kullanicimi"] = 0;
             addNew["Prs_KullaniciSifresi"] = (object)"MlltNTIxU0ZXN1lsZEdOQT09cktBWDE=";
-            addNew["Prs_UserId"] = (object)Getir.KullanilmayanaUserIdYiGetir();
-            addNew["Prs_IzinDurumu"] = (object)1;
-            addNew["Prs_Yetki"] = (object)0;
-            addNew["YuzVarmi"] = (object)0;
-            addNew["Parmak00Varmi"] = (object)0;
-            addNew["Parmak01Varmi"] = (object)0;
-            addNew["Parmak02Varmi"] = (object)0;
-            addNew["Parmak03Varmi"] = (object)0;
-            addNew["Parmak04Varmi"] = (object)0;
-            addNew["Parmak05Varmi"] = (object)0;
-            addNew["Parmak06Varmi"] = (object)0;
-            addNew["Parmak07Varmi"] = (object)0;
-            addNew["Parmak08Varmi"] = (object)0;
-            addNew["Parmak09Varmi"] = (object)0;
-            addNew["Prs_KaydedenPrsId"] = (object)ClsAktif.KullaniciID;
-            addNew["Prs_KayitTarihi"] = (object)ClsAktif.Simdi;
-            addNew["Prs_KendiYetkisi"] = (object)0;
-            addNew["Prs_GrupYetkisi"] = (object)1;
-            addNew["Prs_DllGrup"] = (object)"Genel";
-            addNew["Prs_BlgId"] = (object)-1;
-            addNew["Prs_ParmakMod"] = (object)0;
-            e.NewObject = (object)addNew;
+            addNew["Prs_UserId"] = Getir.KullanilmayanaUserIdYiGetir();
+            addNew["Prs_IzinDurumu"] = 1;
+            addNew["Prs_Yetki"] = 0;
+            addNew["YuzVarmi"] = 0;
+            addNew["Parmak00Varmi"] = 0;
+            addNew["Parmak01Varmi"] = 0;
+            addNew["Parmak02Varmi"] = 0;
+            addNew["Parmak03Varmi"] = 0;
+            addNew["Parmak04Varmi"] = 0;
+            addNew["Parmak05Varmi"] = 0;
+            addNew["Parmak06Varmi"] = 0;
+            addNew["Parmak07Varmi"] = 0;
+            addNew["Parmak08Varmi"] = 0;
+            addNew["Parmak09Varmi"] = 0;
+            addNew["Prs_KaydedenPrsId"] = ClsAktif.KullaniciID;
+            addNew["Prs_KayitTarihi"] = ClsAktif.Simdi;
+            addNew["Prs_KendiYetkisi"] = 0;
+            addNew["Prs_GrupYetkisi"] = 1;
+            addNew["Prs_DllGrup"] = "Genel";
+            addNew["Prs_BlgId"] = -1;
+            addNew["Prs_ParmakMod"] = 0;
+            e.NewObject = addNew;
             this.BsPersonel.MoveLast();
         }
 
