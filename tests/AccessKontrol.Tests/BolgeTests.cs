@@ -26,7 +26,7 @@ namespace AccessKontrol.Tests
             f.Close();
         };
 
-        // İş 61: iki bölge, birinin alt bölgesi, bölgeye cihaz atama; sonra seçici işaretli bölgeleri döndürür.
+        // İki bölge, birinin alt bölgesi, bölgeye cihaz atama; sonra seçici işaretli bölgeleri döndürür.
         [Fact]
         public void BolgeAltBolgeVeCihazAtanirSeciciIsaretlileriVerir()
         {

@@ -38,7 +38,7 @@ namespace AccessKontrol.Tests
             return -1;
         }
 
-        // İş 55/56: grup listesinden yeni grup kartı, karttan başka grubun yetkilerini alma, işaretli grubu silme.
+        // Grup listesinden yeni grup kartı, karttan başka grubun yetkilerini alma, işaretli grubu silme.
         [Fact]
         public void GrupListesiKartAcarYetkiKopyalarVeSiler()
         {
@@ -106,7 +106,7 @@ namespace AccessKontrol.Tests
             Assert.Equal(1, Sayi("Select Count(*) From M_GecisYetkileri Where Ytk_GrpId=1"));
         }
 
-        // İş 57: grup kartından açılan sihirbaz; bölge, cihaz, pazartesi planı ve kartla geçiş seçilir, Bitir yetkileri yazar.
+        // Grup kartından açılan sihirbaz; bölge, cihaz, pazartesi planı ve kartla geçiş seçilir, Bitir yetkileri yazar.
         [Fact]
         public void SihirbazGrupIcinGunlukYetkileriYazar()
         {
@@ -168,7 +168,7 @@ namespace AccessKontrol.Tests
             Assert.Equal(0, Convert.ToInt32(y.Rows[0]["Ytk_Parmak"]));
         }
 
-        // İş 58/59: günlük geçiş planı ve bir yetki satırının saat listesi.
+        // Günlük geçiş planı ve bir yetki satırının saat listesi.
         [Fact]
         public void GecisPlaniVeSaatListesiKaydedilir()
         {
@@ -200,7 +200,7 @@ namespace AccessKontrol.Tests
             }
         }
 
-        // İş 60: operatör bir şirketle sınırlanır; kişi listesinde yalnız o şirketin kişileri görünür.
+        // Operatör bir şirketle sınırlanır; kişi listesinde yalnız o şirketin kişileri görünür.
         [Fact]
         public void GuvenlikAyarlariOperatoruSirketeSinirlar()
         {

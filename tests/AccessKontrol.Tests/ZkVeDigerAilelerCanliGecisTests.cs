@@ -112,7 +112,7 @@ namespace AccessKontrol.Tests
             yield return new object[] { "MF 840", 5020, 23 };
         }
 
-        // İş 39/41/42/44/45 ve 18: bağlantı şeritten açılır, yetkili kart kapıyı açar, yetkisiz kart
+        // Bağlantı şeritten açılır, yetkili kart kapıyı açar, yetkisiz kart
         // nedeniyle (o gün yetki yok) reddedilir; ikisi de M_Gecisler'e yazılır, Ali'nin bölgesi güncellenir.
         [Theory]
         [MemberData(nameof(Aileler))]
@@ -146,7 +146,7 @@ namespace AccessKontrol.Tests
             }
         }
 
-        // İş 17, 69, 20: açılışta otomatik bağlanma; FrmOnlineTetik kapıyı sunucuda doğrudan açar,
+        // Açılışta otomatik bağlanma; FrmOnlineTetik kapıyı sunucuda doğrudan açar,
         // istemciden P_Talimatlar'a yazar ve sunucunun zamanlayıcısı talimatı yürütür.
         [Fact]
         public void OtomatikBaglanir_ManuelTetikSunucudaVeTalimatlaAcar()
@@ -185,7 +185,7 @@ namespace AccessKontrol.Tests
             }
         }
 
-        // İş 17-19: açılışta her aile bağlanır; ZK ve ZK 1.0.7.9 açıkken canlı liste yazdırılır (önizleme açılıp
+        // Açılışta her aile bağlanır; ZK ve ZK 1.0.7.9 açıkken canlı liste yazdırılır (önizleme açılıp
         // kapanır); tek tek kapatılan ZK 1.0.7.9'un dinleyicisi kalmaz, SC805 ve ZK geçişleri yazılmaya devam eder;
         // yeniden açılınca ZK 1.0.7.9 ile ZK formları başka formların önüne düşer ve "tümünü kapat" hepsini kapatır.
         [Fact]
