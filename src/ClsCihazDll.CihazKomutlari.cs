@@ -61,7 +61,7 @@ namespace AccessKontrol
                     DateTime dtime;
                     // The MF 840 is disabled before its clock is set and re-enabled after,
                     // whatever the result, so the terminal is not left disabled.
-                    int ret = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 0);
+                    int ret = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, FKAttendDLL.FALSE);
                     // The same dtime is sent to the device and returned, so the caller sees the
                     // exact value written.
                     dtime = DateTime.Now;
@@ -72,7 +72,7 @@ namespace AccessKontrol
                     }
                     else
                     { sonuc = "Hata : Saat Güncellenemedi"; }
-                    FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 1);
+                    FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, FKAttendDLL.TRUE);
                 }
                 else if (EskiCihazTuru.ToString() == "SC805")
                 {
@@ -161,14 +161,14 @@ namespace AccessKontrol
                 else if (EskiCihazTuru.ToString() == "MF 840")
                 {
                     Application.DoEvents();
-                    int ret = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 0);
+                    int ret = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, FKAttendDLL.FALSE);
                     if(ret == FKAttendDLL.RUN_SUCCESS)
                     {
                         sonuc = true;
                     } 
                     ret = FKAttendDLL.FK_EmptyGeneralLogData(FKAttendDLL.nCommHandleIndex);
                     sonuc = (ret == FKAttendDLL.RUN_SUCCESS);
-                    FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 1);
+                    FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, FKAttendDLL.TRUE);
                 }
             }
             CihazlariKapat(); return sonuc;

@@ -1321,7 +1321,7 @@ namespace AccessKontrol
                     Application.DoEvents();
                     // FK_EnableDevice is called with 0 before the read and with 1 after it. The
                     // second call runs whatever the read returned.
-                    int nRet = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 0);
+                    int nRet = FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, FKAttendDLL.FALSE);
                     nRet = FKAttendDLL.FK_GetDeviceTime(FKAttendDLL.nCommHandleIndex, ref dt);
                     if (nRet == FKAttendDLL.RUN_SUCCESS)
                     {
@@ -1332,7 +1332,7 @@ namespace AccessKontrol
                     {
                         CihazSaati = "Saat Alınamadı";
                     }
-                    FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, 1);
+                    FKAttendDLL.FK_EnableDevice(FKAttendDLL.nCommHandleIndex, FKAttendDLL.TRUE);
                 }
                 else if (outDllGrubu.ToString() == "SC805")
                 {
