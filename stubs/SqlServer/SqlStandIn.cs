@@ -153,6 +153,8 @@ namespace SqlServer.StandIn
             ic.Transaction = islem?.Ic;
             ic.CommandTimeout = CommandTimeout;
             ic.CommandText = TsqlCevirici.Cevir(CommandText);
+            // SqlClient'taki gibi SqlTypes boş değerleri (SqlBinary.Null vb.) NULL yazılır.
+            foreach (DbParameter p in ic.Parameters) if (p.Value is System.Data.SqlTypes.INullable n && n.IsNull) p.Value = DBNull.Value;
             return ic;
         }
 
