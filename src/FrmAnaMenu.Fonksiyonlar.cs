@@ -18,9 +18,9 @@ namespace AccessKontrol
         private string IdListesiniTemizle(object Liste)
         {
             // Keeps only the parts that parse as int, rewritten in canonical form. For example "3,
-            // x, 07" gives "3,7". The result is put straight into SQL text, so only NULL, digits, minus
-            // signs and commas reach the query. If nothing parses, the result is "NULL", so the IN
-            // list stays valid and matches no row.
+            // x, 07" gives "3,7". The result is put straight into SQL text, so only digits, minus
+            // signs and commas reach the query. If nothing parses, the result is "-1", as in
+            // FrmPersonelListesi, so the IN list stays valid and matches no row.
             System.Collections.Generic.List<string> Idler = new System.Collections.Generic.List<string>();
             foreach (string Parca in Liste.ToString().Split(','))
             {
@@ -28,7 +28,7 @@ namespace AccessKontrol
                 if (int.TryParse(Parca.Trim(), out Id))
                     Idler.Add(Id.ToString());
             }
-            return Idler.Count == 0 ? "NULL" : string.Join(",", Idler);
+            return Idler.Count > 0 ? string.Join(",", Idler) : "-1";
         }
 
         // Personel Durumlarını Yükler.
