@@ -345,9 +345,6 @@ namespace AccessKontrol
                     if (bla1)
                     {
                         int iPort;
-                        // iPort becomes the smallest digit 1–9 that occurs anywhere in sPorts, so
-                        // "COM4" gives 4 and "COM12" gives 1. If no such digit occurs, the loop
-                        // ends with iPort at 10.
                         for (iPort = 1; iPort < 10; iPort++)
                         {
                             if (sPorts.IndexOf(iPort.ToString()) > -1)
@@ -355,7 +352,8 @@ namespace AccessKontrol
                                 break;
                             }
                         }
-                        bool bla = MagicPassCihaz.Connect_Com(iPort, Convert.ToInt32(mno), Convert.ToInt32(baudrate));
+                        // The port number is the whole number after "COM", so "COM12" gives 12.
+                        bool bla = MagicPassCihaz.Connect_Com(Convert.ToInt32(sPorts.Replace("COM", "")), Convert.ToInt32(mno), Convert.ToInt32(baudrate));
                         if (bla) isConnect = true;
                         else isConnect = false;
 
@@ -404,7 +402,7 @@ namespace AccessKontrol
                             break;
                         }
                     }
-                    bool bla = MagicPassCihaz.Connect_Com(iPort, Convert.ToInt32(mno), Convert.ToInt32(baudrate));
+                    bool bla = MagicPassCihaz.Connect_Com(Convert.ToInt32(comport), Convert.ToInt32(mno), Convert.ToInt32(baudrate));
                     if (bla) isConnect = true;
                     else isConnect = false;
                 }
@@ -582,6 +580,8 @@ namespace AccessKontrol
                 int nTimeOut;
 
                 nMachineNo = Convert.ToInt32(mno);
+                // A handle left by an earlier connect must not count for this attempt.
+                FKAttendDLL.nCommHandleIndex = 0;
                 if (tip.ToString() == "Serial Port (COM)")
                 {
                     nPortNum = Convert.ToInt32(comport);
@@ -657,6 +657,7 @@ namespace AccessKontrol
                         ret = 0;
                     else
                         ret = 1;
+                    isConnect = ret == 0;
                 }
                 else if (tip.ToString() == "Network (TCP/IP)")
                 {
@@ -914,6 +915,7 @@ namespace AccessKontrol
                         ret = 0;
                     else
                         ret = 1;
+                    isConnect = ret == 0;
                 }
                 else if (tip.ToString() == "Network (TCP/IP)")
                 {

@@ -287,5 +287,21 @@ namespace AccessKontrol.Tests
             Assert.True(FrmAnaMenu.CihazYardim.CihazaBaglan(chz));
             FrmAnaMenu.CihazYardim.CihazlariKapat();
         }
+
+        // Seri portu 12 olan terminale ve USB'de COM12 olarak bulunan terminale bağlanılır.
+        [Theory]
+        [InlineData("ZK Renksiz", "Serial Port (COM)")]
+        [InlineData("ZK Renkli", "USB Bağlantısı")]
+        [InlineData("YeniCihaz", "Serial Port (COM)")]
+        [InlineData("SC805", "Serial Port (COM)")]
+        public void SeriPortVeUsbTerminalineBaglanilir(string aile, string tip)
+        {
+            Kur();
+            File.WriteAllText(Depo.Yol, "{\"Terminaller\":{\"COM12\":{}}}");
+            int chz = CihazEkle(aile, 4380);
+            Sql("Update M_Cihazlar Set Chz_BaglantiTipi=@t, Chz_ComPort=12", P("@t", tip));
+            Assert.True(FrmAnaMenu.CihazYardim.CihazaBaglan(chz));
+            FrmAnaMenu.CihazYardim.CihazlariKapat();
+        }
     }
 }
