@@ -320,7 +320,8 @@ namespace AccessKontrol
             int anDeviceId = System.Convert.ToInt32(fk_device_id);
             DateTime adtLogs = DateTime.Now;
             int anEnrollNumber = System.Convert.ToInt32(user_id);
-            int anInOutMode = System.Convert.ToInt32(this.aInOutMode);
+            // Entry or exit comes from the log's io_mode; the local aInOutMode above holds the verify method.
+            int.TryParse(io_mode, out int anInOutMode);
             int anVerifyMode = aInOutMode;
             string astrVerifyMOde = Convert.ToString(anEnrollNumber);
             int anClientPort = Convert.ToInt32(this.anRemotePort);

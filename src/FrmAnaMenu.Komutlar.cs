@@ -122,7 +122,7 @@ namespace AccessKontrol
                     else if (fc[i] is FrmYCOnline)
                     {
                         FrmYCOnline pCihazBilgileri = (FrmYCOnline)fc[i];
-                        if (Convert.ToInt32(pCihazBilgileri.CihazId) == Convert.ToInt32(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id")))
+                        if (Convert.ToInt32(pCihazBilgileri.KendiCihazId) == Convert.ToInt32(grdCihazListesiIc.GetFocusedRowCellValue("Chz_Id")))
                         {
                             pCihazBilgileri.KendiniKapat();
                         }

@@ -438,7 +438,7 @@ namespace AccessKontrol
         }
         /// <summary>
         /// Matches the log type text exactly, trailing space included. "F " gives 1, "C " gives 2,
-        /// "P " gives 0, and anything else falls back to 1.
+        /// "P " gives 0, "FA" (face) gives 15, and anything else falls back to 1.
         /// </summary>
         private short RlGecisTipiniGetir(string _Gelen)
         {
@@ -446,6 +446,7 @@ namespace AccessKontrol
             if (_Gelen == "F ") _GecisTipi = Convert.ToInt16(1);
             if (_Gelen == "C ") _GecisTipi = Convert.ToInt16(2);
             if (_Gelen == "P ") _GecisTipi = Convert.ToInt16(0);
+            if (_Gelen == "FA") _GecisTipi = Convert.ToInt16(15);
             return _GecisTipi;
         }
 

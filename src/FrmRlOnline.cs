@@ -84,6 +84,7 @@ namespace AccessKontrol
             if (_Gelen == "F ") { Sonuc = System.Convert.ToInt16(1); }
             else if (_Gelen == "C ") { Sonuc = System.Convert.ToInt16(2); }
             else if (_Gelen == "P ") { Sonuc = System.Convert.ToInt16(0); }
+            else if (_Gelen == "FA") { Sonuc = System.Convert.ToInt16(15); }
             return Sonuc;
         }
 

@@ -30,11 +30,21 @@ namespace AccessKontrol
             InitializeComponent();
             this.CihazId = _CihazId;
             this.CihazSiraNo = _CihazSiraNo;
-
+            this.KendiCihazId = _CihazId;
+            this.KendiCihazSiraNo = _CihazSiraNo;
+            Tmr_KapiyiDuzelt.Elapsed += new ElapsedEventHandler((_s, _e) => {
+                KapiyiDuzelt();
+            });
         }
 
 
         public object CihazSiraNo;
+
+        /// <summary>
+        /// The reader this form was opened for. CihazId and CihazSiraNo follow each record's
+        /// reader, so closing uses these.
+        /// </summary>
+        public readonly object KendiCihazId, KendiCihazSiraNo;
 
         /// <summary>
         /// These device settings are typed as object and filled from the M_Cihazlar row in
@@ -78,10 +88,10 @@ namespace AccessKontrol
             {
                 _BaglantiDurumu = value;
                 if (_BaglantiDurumu) {
-                    KapiHareketiVar(CihazSiraNo.ToString() + ",1,100");
+                    KapiHareketiVar(KendiCihazSiraNo.ToString() + ",1,100");
                 }
                 else {
-                    KapiHareketiVar(CihazSiraNo.ToString() + ",0");
+                    KapiHareketiVar(KendiCihazSiraNo.ToString() + ",0");
                 }
             }
         }
@@ -156,9 +166,6 @@ namespace AccessKontrol
             // Every caller passes at least "row,state", so index 1 always exists.
             string[] ChzAyar = _Metin.Split(',');
             if (ChzAyar[1].ToString() == "2" || ChzAyar[1].ToString() == "3") {
-                Tmr_KapiyiDuzelt.Elapsed += new ElapsedEventHandler((_s, _e) => {
-                    KapiyiDuzelt();
-                });
                 Tmr_KapiyiDuzelt.Start();
             }
         }
@@ -382,7 +389,7 @@ namespace AccessKontrol
             // ending detection and disposing. Example: TetikSuresi 3 gives "row,0,3000".
             BaglantiDurumu = false;
             Tmr_OnlineKontrol2.Stop();
-            KapiHareketiVar(CihazSiraNo.ToString() + ",0," + Convert.ToString(Convert.ToInt32(TetikSuresi) * 1000));
+            KapiHareketiVar(KendiCihazSiraNo.ToString() + ",0," + Convert.ToString(Convert.ToInt32(TetikSuresi) * 1000));
             HSeriesSampleCSharp.SyFunctions.CmdEndDetectionNewDailyEntryRecord();
             Dispose();
         }
@@ -519,10 +526,13 @@ namespace AccessKontrol
                     // The low 16 bits of sn are matched against Chz_CihazID; for example, sn
                     // 0x00010005 looks up machine id 5.
                     object PanelId = Getir.GetData(Getir.GetDataMod.Single, "Chz_Id", "M_Cihazlar", "Chz_CihazID=" + ((sn & 0xffff)));
-                    // CihazId and CihazSiraNo are overwritten for every record, so they follow
-                    // whichever reader sent it. BolgeId, MakineID, TetikSuresi and CihazIslevi
-                    // stay as loaded in CihazaBaglan.
+                    // CihazId, CihazSiraNo and the reader's zone, function and trigger time are
+                    // set for every record, so they follow whichever reader sent it. MakineID
+                    // stays as loaded in CihazaBaglan.
                     CihazId = Convert.ToInt32(PanelId);
+                    BolgeId = Getir.GetData(Getir.GetDataMod.Single, "Chz_BlgId", "M_Cihazlar", "Chz_Id=" + CihazId);
+                    CihazIslevi = Getir.GetData(Getir.GetDataMod.Single, "Chz_Islev", "M_Cihazlar", "Chz_Id=" + CihazId);
+                    TetikSuresi = Getir.GetData(Getir.GetDataMod.Single, "Chz_TetikSuresi", "M_Cihazlar", "Chz_Id=" + CihazId);
                     // The screen row is the machine id minus one, so machine id 5 updates row 4 of
                     // the device list.
                     CihazSiraNo = FrmAnaMenu.CihazYardim.DtCihazListesi.Rows.IndexOf(FrmAnaMenu.CihazYardim.DtCihazListesi.Select("Chz_Id=" + CihazId)[0]);

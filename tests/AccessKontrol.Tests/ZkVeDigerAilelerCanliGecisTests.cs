@@ -105,18 +105,19 @@ namespace AccessKontrol.Tests
 
         public static IEnumerable<object[]> Aileler()
         {
-            // Son değer: o günün yetki satırı yokken formun verdiği ret nedeni (ZK 1.0.7.9 formu 8 yazar).
-            yield return new object[] { "ZK Yuz", 4370, 23 };
-            yield return new object[] { "ZK 1.0.7.9", 5005, 8 };
-            yield return new object[] { "SC805", 5010, 23 };
-            yield return new object[] { "MF 840", 5020, 23 };
+            // O günün yetki satırı yokken formun verdiği ret nedeni (ZK 1.0.7.9 formu 8 yazar) ve "Ek Cihaz"ın
+            // çıkış okumasına verdiği geçiş tipi (ZK 1.0.7.9 formu giriş/çıkış durumunu okumaz, hep giriş sayar).
+            yield return new object[] { "ZK Yuz", 4370, 23, 2 };
+            yield return new object[] { "ZK 1.0.7.9", 5005, 8, 1 };
+            yield return new object[] { "SC805", 5010, 23, 2 };
+            yield return new object[] { "MF 840", 5020, 23, 2 };
         }
 
         // Bağlantı şeritten açılır, yetkili kart kapıyı açar, yetkisiz kart
         // nedeniyle (o gün yetki yok) reddedilir; ikisi de M_Gecisler'e yazılır, Ali'nin bölgesi güncellenir.
         [Theory]
         [MemberData(nameof(Aileler))]
-        public void KartOkutulunca_FormKararVerir_GecisKaydedilir(string aile, int port, int retNedeni)
+        public void KartOkutulunca_FormKararVerir_GecisKaydedilir(string aile, int port, int retNedeni, int cikisTipi)
         {
             using (var d = new Diyaloglar(DialogResult.OK))
             using (FrmAnaMenu ana = Kur(d, 0, aile, port))
@@ -139,6 +140,44 @@ namespace AccessKontrol.Tests
                 Assert.Equal(1, Sayi("Select Count(*) From M_Gecisler Where Gcs_AdSoyad='Veli Test' And Gcs_SonucTipi=0 And Gcs_SonucAciklama=" + retNedeni));
                 Assert.Equal(1, Sayi("Select Prs_BlgId From M_Personeller Where Prs_UserId=11"));
                 Assert.Equal(1, Depo.Oku(adres, t => t.Cagrilar.Count(c => c.Islem == "KapiAc")));
+
+                // İçerideki Ali'nin çıkış okuması çıkış olarak geçer; yüz izni kaldırılınca yüz okutması reddedilir
+                // (terminal saati ileri alınır: aynı kişinin 10 sn içindeki okuması sayılmaz).
+                Depo.TetikIsle("{\"adres\":\"" + adres + "\",\"kart\":\"1001\",\"durum\":1}");
+                Assert.True(Bekle(() => Sayi("Select Count(*) From M_Gecisler") == 3), "çıkış yazılmadı");
+                Assert.Equal(1, Sayi("Select Count(*) From M_Gecisler Where Gcs_Id=3 And Gcs_AdSoyad='Ali Test' And Gcs_SonucTipi=1 And Gcs_Tipi=" + cikisTipi));
+                Sql("Update M_GecisYetkileri Set Ytk_Yuz=0");
+                Depo.Yaz(adres, t => { t.SaatFarkiSaniye = 15; return true; });
+                Depo.TetikIsle("{\"adres\":\"" + adres + "\",\"kullanici\":\"11\",\"yontem\":\"yuz\"}");
+                Assert.True(Bekle(() => Sayi("Select Count(*) From M_Gecisler") == 4), "yüz okutması yazılmadı");
+                Assert.Equal(1, Sayi("Select Count(*) From M_Gecisler Where Gcs_AdSoyad='Ali Test' And Gcs_SonucTipi=0 And Gcs_SonucAciklama=15"));
+
+                KapiDurumlariDoner(ana);
+                Cagir(ana, "btnSecilenBaglantiKapat_ItemClick", null, null);
+                Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "0"), "bağlantı kapanmadı");
+            }
+        }
+
+        // Aynı dinleme portuna gönderen iki SC805 okuyucu: açık olan tek bağlantı, öbür okuyucunun geçişini o okuyucunun
+        // bölgesine yazar ve sonra kendi satırından kapanır.
+        [Fact]
+        public void Sc805BaskaOkuyucununGecisiniOkuyucununBolgesineYazar()
+        {
+            using (var d = new Diyaloglar(DialogResult.OK))
+            using (FrmAnaMenu ana = Kur(d, 0, "SC805", 5010, "SC805", 5011))
+            {
+                Sql("Insert Into P_Bolgeler (Blg_Adi, Blg_UstBlgId, Blg_Kapasite, Blg_Anti) Values ('Depo', 0, 10, 0)");
+                Sql("Update M_Cihazlar Set Chz_BlgId=2, Chz_OPort=5010 Where Chz_Id=2");
+                Sql("Update M_GecisYetkileri Set Ytk_BlgIdler='1,2', Ytk_ChzIdler='1,2'");
+                Depo.Yaz(Depo.TcpAdres("127.0.0.1", 5011), t => { t.CanliPort = 5010; return true; });
+                Alan<GridView>(ana, "grdCihazListesiIc").FocusedRowHandle = 0;
+                Cagir(ana, "btnSecilenBaglantiAc_ItemClick", null, null);
+                Assert.True(Bekle(() => Convert.ToString(Durum(1)) == "1"), "bağlantı açılmadı");
+
+                Depo.TetikIsle("{\"adres\":\"127.0.0.1:5011\",\"kart\":\"1001\"}");
+                Assert.True(Bekle(() => Sayi("Select Count(*) From M_Gecisler") == 1), "geçiş yazılmadı");
+                Assert.Equal(1, Sayi("Select Count(*) From M_Gecisler Where Gcs_SonucTipi=1 And Gcs_ChzId=2 And Gcs_BlgId=2"));
+                Assert.Equal(2, Sayi("Select Prs_BlgId From M_Personeller Where Prs_UserId=11"));
 
                 KapiDurumlariDoner(ana);
                 Cagir(ana, "btnSecilenBaglantiKapat_ItemClick", null, null);
