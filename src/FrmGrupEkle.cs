@@ -179,8 +179,8 @@ namespace AccessKontrol
         }
 
         /// <summary>
-        /// The bulk wizard works on the saved group id. The reload after it runs even when the
-        /// guard stopped it.
+        /// The bulk wizard works on the saved group id. The group is reloaded only after the
+        /// wizard ran, so an unsaved group keeps what was typed.
         /// </summary>
         private void btnTopluYetkilendirme_Click(object sender, EventArgs e)
         {
@@ -197,8 +197,8 @@ namespace AccessKontrol
                 FrmTopluYetkiSihirbazi Frm = new FrmTopluYetkiSihirbazi(txtGrupAdi.Text, FormGrupId, 0);
                 Frm.ShowDialog();
                 FrmArka.Dispose();
+                GrubuYukle();
             }
-            GrubuYukle();
         }
 
         /// <summary>

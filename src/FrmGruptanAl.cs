@@ -44,16 +44,16 @@ namespace AccessKontrol
                 // The wait dialog stays up until it is disposed after the save.
                 DevExpress.Utils.WaitDialogForm frmBekle = new DevExpress.Utils.WaitDialogForm("Yetkiler Alınıyor.", "Lütfen Bekleyiniz.");
                 
-                //Formun Grubu Yetkilerini siliyoruz..
-                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From M_GecisYetkileri Where Ytk_GrpId=" + FormGrupId);
-
                 //Kaynak Kaynak Gruba has Yetkiler..
                 DataTable dtKaynakYetkiler = oFactory.DataAdapter(CommandType.Text, "Select * from M_GecisYetkileri Where Ytk_GrpId=" + cbGrupListesi.EditValue).Tables[0];
+
+                //Formun Grubu Yetkilerini siliyoruz..
+                oFactory.ExecuteNonQuery(CommandType.Text, "Delete From M_GecisYetkileri Where Ytk_GrpId=" + FormGrupId);
                 //Hedef Kaynak
                 DataTable dtGrpYetkileri = oFactory.DataAdapter(CommandType.Text, "Select * from M_GecisYetkileri Where Ytk_Id=-1").Tables[0];
 
-                // If the source group has no rights, nothing is added and the target group ends up
-                // with none, because its rows were already deleted.
+                // The source rows are read before the target's rows are deleted, so choosing the
+                // target itself keeps its rights. A source with no rights leaves the target with none.
                 for (int i = 0; i < dtKaynakYetkiler.Rows.Count; i++)
                 {
                     dtGrpYetkileri.Rows.Add(dtKaynakYetkiler.Rows[i].ItemArray);

@@ -57,6 +57,9 @@ namespace AccessKontrol.Tests
                     using (new Diyaloglar(DialogResult.Yes))
                     {
                         Yaz(Alan<TextEdit>(f, "txtGrupAdi"), "Vardiya");
+                        // Kaydedilmemiş grupta toplu yetki yalnız uyarır; yazılan ad kalır.
+                        Cagir(f, "btnTopluYetkilendirme_Click", null, EventArgs.Empty);
+                        Assert.Equal("Vardiya", Alan<TextEdit>(f, "txtGrupAdi").Text);
                         Cagir(f, "btnKaydet_Click", null, EventArgs.Empty);
                         f.Close();
                     }
@@ -81,6 +84,16 @@ namespace AccessKontrol.Tests
                                 Assert.Single(d3.Metinler);
                                 Assert.Equal(1, Sayi("Select Count(*) From M_GecisYetkileri Where Ytk_GrpId=2"));
                                 Alan<GridLookUpEdit>(g, "cbGrupListesi").EditValue = 1;
+                                Cagir(g, "btnYetkileriAl_Click", null, EventArgs.Empty);
+                            }
+                        };
+                        Cagir(f, "btnGruptanAl_Click", null, EventArgs.Empty);
+                        // Kaynak olarak grubun kendisi seçilirse yetkileri kalır.
+                        d2.Yanitla["FrmGruptanAl"] = g =>
+                        {
+                            using (new Diyaloglar(DialogResult.Yes))
+                            {
+                                Alan<GridLookUpEdit>(g, "cbGrupListesi").EditValue = 2;
                                 Cagir(g, "btnYetkileriAl_Click", null, EventArgs.Empty);
                             }
                         };
