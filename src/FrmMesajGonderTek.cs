@@ -159,9 +159,11 @@ namespace AccessKontrol
                             // at 10:00 expires at 10:30 the next day.
                             Posta.ExpireTime = Posta.SendTime.AddHours(24).AddMinutes(30);
                             Posta.CepTelefon = XCepTelefon;
+                            // Each ticked recipient is sent its own message before the next
+                            // row overwrites Mesaj and CepTelefon.
+                            Posta.SendTekMesajCokAlici();
                         }
                     }
-                    Posta.SendTekMesajCokAlici();
                     ClsUyari.Bilgi("Mesajınız Gönderildi.");
                 }
                 else
