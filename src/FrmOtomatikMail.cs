@@ -71,11 +71,16 @@ namespace AccessKontrol
 
             ProgramAdi = "RENNOLIX Access Kontrol Programı v" + version.Major + "." + version.Minor + "." + version.Build + "." + version.Revision; 
 
-            // Elapsed is raised every 10 s, the interval given where KontrolTimer is created, on a
-            // thread-pool thread.
+            // Elapsed is raised every 10 s, the interval given where KontrolTimer is created, on
+            // this form's thread, where the grid and the status button are updated. The handle is
+            // created here because the form may never be shown.
+            KontrolTimer.SynchronizingObject = this;
+            CreateHandle();
             KontrolTimer.Elapsed += new System.Timers.ElapsedEventHandler((_s, _e) =>
             {
-                KontrolEt();
+                // A pass that throws is dropped, as the timer did before, but checking goes on.
+                try { KontrolEt(); }
+                catch { KontrolTimer.Start(); }
             });
 
             KontrolTimer.Start();

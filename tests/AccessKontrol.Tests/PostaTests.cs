@@ -131,6 +131,18 @@ namespace AccessKontrol.Tests
                     Assert.Single(alici.Postalar);
                     TestOrtami.Cagir(otomatik, "KontrolEt");
                     TestOrtami.Alan<System.Timers.Timer>(otomatik, "KontrolTimer").Stop();
+
+                    // Turlar formun iş parçacığında döner; veritabanı hatası veren turdan sonra da denetim sürer.
+                    var zaman = TestOrtami.Alan<System.Timers.Timer>(otomatik, "KontrolTimer");
+                    int turIsParcacigi = -1;
+                    zaman.Elapsed += (s, e) => turIsParcacigi = Thread.CurrentThread.ManagedThreadId;
+                    new DBHelper().ExecuteNonQuery(CommandType.Text, "Drop Table M_Talimatlar");
+                    zaman.Interval = 50;
+                    zaman.Start();
+                    for (DateTime son = DateTime.Now.AddSeconds(1); DateTime.Now < son; Thread.Sleep(10)) Application.DoEvents();
+                    Assert.Equal(Thread.CurrentThread.ManagedThreadId, turIsParcacigi);
+                    Assert.True(zaman.Enabled);
+                    zaman.Stop();
                 }
                 Assert.Single(alici.Postalar);
                 Assert.Contains("yonetici@ornek.test", alici.Postalar[0]);
